@@ -1,0 +1,65 @@
+/// <summary>
+/// The static fields are shared by all instances. Only a master owns the tesselator and creates the
+/// shared mutex.
+/// </summary>
+public class TetraShapeArray
+{
+    // Fields
+    public static TetraShapeArray master;
+    public static System.Threading.Mutex mutex;
+    public static bool masterReady = false;
+    public static bool slaveReady = false;
+    public bool showFill;
+    public bool isMaster;
+    public unsafe sbyte* vertexShaderSrc;
+    public unsafe sbyte* geometryShaderSrc;
+    public unsafe sbyte* fragmentShaderSrc;
+    public int vertex_cnt;
+    public unsafe int* vertex_data;
+    public unsafe uint* texture_data;
+    public unsafe uint* normal_data;
+
+    public int elementCount;
+    public uint oglVertexBuffer;
+    public uint oglNormalBuffer;
+    public unsafe float* uv_data;
+    public System.Drawing.Bitmap texture;
+    public uint oglUVBuffer;
+    public uint oglTextureBuffer;
+    public uint oglVertexArrayBuffer;
+    public Tesselator tesselator;
+    public uint oglProgram;
+
+    // Methods
+    public unsafe void init([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initAsMaster)
+    {
+        // Shader sources come from Module1, and no geometry shader is set.
+        this.vertexShaderSrc = Module1.ags;
+        this.geometryShaderSrc = null;
+        this.fragmentShaderSrc = Module1.agr;
+        this.vertex_data = null;
+        this.uv_data = null;
+        this.normal_data = null;
+        this.vertex_cnt = 0;
+        this.isMaster = initAsMaster;
+        // Each master init replaces the static master and mutex and clears masterReady, so the
+        // latest master wins.
+        if (initAsMaster)
+        {
+            this.tesselator = new Tesselator();
+            master = this;
+            masterReady = false;
+            mutex = new System.Threading.Mutex();
+        }
+    }
+
+    public void initTesselation()
+    {
+        // Only the master resets the shared readiness flags.
+        if (this.isMaster)
+        {
+            masterReady = false;
+            slaveReady = false;
+        }
+    }
+}

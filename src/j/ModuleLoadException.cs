@@ -1,0 +1,28 @@
+namespace j
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.Security.Permissions;
+
+    /// <summary>
+    /// Raised when the C++ module fails to load. Nested is the message text for a failure that
+    /// happens while handling that first one.
+    /// </summary>
+    [Serializable]
+    internal class ModuleLoadException : Exception
+    {
+        public const string Nested = "A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n";
+
+        protected ModuleLoadException(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        public ModuleLoadException(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+
+        public ModuleLoadException(string message) : base(message)
+        {
+        }
+    }
+}
