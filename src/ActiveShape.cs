@@ -86,4 +86,19 @@ unsafe public partial class ActiveShape : IDisposable
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    /// <summary>
+    /// Frees the vertex and element buffers.
+    /// </summary>
+    public void destroy()
+    {
+        if (vertex_data != null) Module1.delete(vertex_data);
+        if (elementVertexCount != null) Module1.delete(elementVertexCount);
+        if (elementStartOffset != null) Module1.delete(elementStartOffset);
+        vertex_data = null;
+        elementVertexCount = null;
+        elementStartOffset = null;
+        vertex_cnt = 0;
+        alloc_cnt = 0;
+    }
 }

@@ -771,4 +771,78 @@ public unsafe partial class AfterDraw : IDisposable
         GC.SuppressFinalize(this);
     }
 
+    /// <summary>
+    /// An empty shape with room for bufferSize points, in the default colour, weight and style,
+    /// and an empty range.
+    /// </summary>
+    private void init(int bufferSize, string code)
+    {
+        featureCode = code;
+        digiPoints = new Point3Dm[bufferSize];
+        validArrayLength = 0;
+        color = 0xFFFFFF00;
+        weight = 1;
+        style = 0;
+        thinnerConstant = 1;
+        type = ShapeType.POINT;
+        undoClear();
+        xMin = yMin = zMin = double.MaxValue;
+        xMax = yMax = zMax = -double.MaxValue;
+    }
+
+    /// <summary>
+    /// Widens the range to the point and moves the centre to the middle of the range.
+    /// </summary>
+    public unsafe void rangePoint(Point3Dd* point)
+    {
+        xMin = Math.Min(xMin, point->x);
+        yMin = Math.Min(yMin, point->y);
+        zMin = Math.Min(zMin, point->z);
+        xMax = Math.Max(xMax, point->x);
+        yMax = Math.Max(yMax, point->y);
+        zMax = Math.Max(zMax, point->z);
+        xCenter = center.x = (xMin + xMax) / 2;
+        yCenter = center.y = (yMin + yMax) / 2;
+        zCenter = center.z = (zMin + zMax) / 2;
+    }
+
+    public unsafe bool hasPoint(Point3Dd* point)
+    {
+        foreach (Point3Dm p in digiPoints)
+            if (p != null && Math.Abs(p.x - point->x) < 1e-6 && Math.Abs(p.y - point->y) < 1e-6 && Math.Abs(p.z - point->z) < 1e-6)
+                return true;
+        return false;
+    }
+
+    /// <summary>
+    /// True when three of the points do not lie on one line, so they span a plane.
+    /// </summary>
+    public bool hasPlane()
+    {
+        for (int i = 2; i < digiPoints.Length; i++)
+        {
+            Point3Dm a = digiPoints[0], b = digiPoints[1], c = digiPoints[i];
+            if (a == null || b == null || c == null)
+                continue;
+            double[] n = new double[3];
+            DualBufferCamera.vecProduct(n, new double[] { b.x - a.x, b.y - a.y, b.z - a.z }, new double[] { c.x - a.x, c.y - a.y, c.z - a.z });
+            if (DualBufferCamera.vecLength(n) > 1e-9)
+                return true;
+        }
+        return false;
+    }
+
+    public unsafe void addDigitizedPointBuffer(Point3Dm point)
+    {
+        Point3Dd p = new Point3Dd { x = point.x, y = point.y, z = point.z };
+        addDigitizedPointBuffer(&p, point.color);
+    }
+
+    public unsafe void adjustCameraLock_parallelCS(ProjectionImageData* view1, ProjectionImageData* view2)
+    {
+    }
+
+    public unsafe void adjustCameraLock_horizontalCrossSection(ProjectionImageData* view1, ProjectionImageData* view2)
+    {
+    }
 }

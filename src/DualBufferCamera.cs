@@ -774,4 +774,43 @@ public partial class DualBufferCamera
 		for (int i = 0; i < 9; ++i)
 			rotMatrix[i] = d2.rotMatrix[i];
    }
+
+	public static double sqr(double x)
+	{
+		return x * x;
+	}
+
+	/// <summary>
+	/// 3x3 row-major; outMatrix may be inMatrix.
+	/// </summary>
+	public static void matrixTranspose(double[] outMatrix, double[] inMatrix)
+	{
+		double[] t = new double[9];
+		for (int r = 0; r < 3; r++)
+			for (int c = 0; c < 3; c++)
+				t[c * 3 + r] = inMatrix[r * 3 + c];
+		matrixCopy(outMatrix, t);
+	}
+
+	/// <summary>
+	/// outMatrix = m1 * m2, 3x3 row-major; outMatrix may be either input.
+	/// </summary>
+	public static void matrixTransform(double[] outMatrix, double[] m1, double[] m2)
+	{
+		double[] t = new double[9];
+		for (int r = 0; r < 3; r++)
+			for (int c = 0; c < 3; c++)
+				t[r * 3 + c] = m1[r * 3] * m2[c] + m1[r * 3 + 1] * m2[3 + c] + m1[r * 3 + 2] * m2[6 + c];
+		matrixCopy(outMatrix, t);
+	}
+
+	/// <summary>
+	/// outVec = matrix * vec; outVec may be vec.
+	/// </summary>
+	public static void vecTransform(double[] outVec, double[] matrix, double[] vec)
+	{
+		double x = vec[0], y = vec[1], z = vec[2];
+		for (int r = 0; r < 3; r++)
+			outVec[r] = matrix[r * 3] * x + matrix[r * 3 + 1] * y + matrix[r * 3 + 2] * z;
+	}
 }

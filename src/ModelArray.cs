@@ -54,6 +54,16 @@ public partial class ModelArray
 
 	public virtual void setAlpha(float alpha) { }
 
+	/// <summary>
+	/// Releases the GL program; the subclasses release their models.
+	/// </summary>
+	public virtual void free()
+	{
+		if (oglProgram != 0)
+			Module1.glDeleteProgram(oglProgram);
+		oglProgram = 0;
+	}
+
 	public virtual unsafe void updateUniform(SnapMouse* snap, ProjectionImageData* view, glm.detail.ab* dvp, Boolean anaglyph, Boolean rightFrame, Boolean lineKernel) { }
 }
 

@@ -31,4 +31,17 @@ public class Point3Dm
 		a.color = this.color;
 		return a;
     }
+
+	public unsafe Point3Dm(Point3Dd* point, uint color)
+	{
+		setPoint3Dd(point);
+		this.color = color;
+	}
+
+	public unsafe void setPoint3Dd(Point3Dd* point)
+	{
+		x = point->x;
+		y = point->y;
+		z = point->z;
+	}
 }

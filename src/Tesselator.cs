@@ -168,4 +168,18 @@ public partial class Tesselator : IDisposable
         GC.SuppressFinalize(this);
     }
 
+    public unsafe double calcLength(glm.detail.q* labelPoint, MeasurementType type)
+    {
+        return 0.0;
+    }
+
+    public unsafe double calcArea(glm.detail.q* labelPoint, MeasurementType type)
+    {
+        return 0.0;
+    }
+
+    public unsafe double calcAngle(glm.detail.q* labelPoint, MeasurementType type)
+    {
+        return 0.0;
+    }
 }

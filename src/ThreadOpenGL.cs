@@ -19,6 +19,67 @@ public class ThreadOpenGL : IDisposable
     private readonly Mutex mutex;
     private bool busy;
     private int actionResult;
+    private readonly Thread thread;
+    private volatile bool stopping;
+
+    /// <summary>
+    /// Each view's GL thread: a background thread that takes each request, carries it out and
+    /// reports its end.
+    /// </summary>
+    public ThreadOpenGL(Form mainForm, PcvPanel pcvPanel)
+    {
+        this.mainForm = mainForm;
+        this.pcvPanel = pcvPanel;
+        this.mutex = new Mutex();
+        this.request = ThreadOpenGLMessage.Idle;
+        this.thread = new Thread(this.run);
+        this.thread.IsBackground = true;
+        this.thread.Start();
+    }
+
+    private void run()
+    {
+        while (!this.stopping)
+        {
+            ThreadOpenGLMessage message = this.getRequest();
+            if (message == ThreadOpenGLMessage.Idle)
+            {
+                Module1.Sleep(1U);
+                continue;
+            }
+            int result = 0;
+            try
+            {
+                result = this.carryOut(message, this.actionParams);
+            }
+            catch (Exception)
+            {
+                result = -1;
+            }
+            this.endAction(result);
+        }
+    }
+
+    /// <summary>
+    /// Thread 1 draws for the master context, thread 2 for the slave.
+    /// </summary>
+    private int carryOut(ThreadOpenGLMessage message, ThreadOpenGLParams @params)
+    {
+        bool isMaster = this == ThreadOpenGL.t1;
+        switch (message)
+        {
+            case ThreadOpenGLMessage.Setup:
+                if (this.pcvPanel.vectorModelArray.models == null)
+                {
+                    this.pcvPanel.vectorModelArray.init(isMaster);
+                    this.pcvPanel.vectorModelArray.oglProgram = Module1.glCreateProgram();
+                }
+                return 0;
+            case ThreadOpenGLMessage.InitCanvas:
+                return 0;
+        }
+        return 0;
+    }
 
     public static void Initialize(ThreadOpenGL thread1, ThreadOpenGL thread2, AfterDraw[][] refDraw)
     {
@@ -137,7 +198,11 @@ public class ThreadOpenGL : IDisposable
     protected virtual void Dispose(bool disposing)
     {
         if (disposing)
+        {
+            this.stopping = true;
+            this.thread.Join();
             ((IDisposable) this.mutex).Dispose();
+        }
     }
 
     public void Dispose()

@@ -65,6 +65,27 @@ public class VectorModel
 		shapeMeasurementInfo = master.shapeMeasurementInfo;
 	}
 
+	public void createBuffers()
+	{
+	}
 
+	public unsafe void updateVertexMaster(int pointCnt, int triangleCnt, int* points, float* uvs, int* triangles, int* uvMaps, System.Drawing.Bitmap texture)
+	{
+	}
 
+	public unsafe void updateVertexMaster(AfterDraw[] shapes, ProjectionImageData* view)
+	{
+	}
+
+	public void transmitVertexData()
+	{
+	}
+
+	public void free()
+	{
+	}
+
+	public void deleteMaster()
+	{
+	}
 }

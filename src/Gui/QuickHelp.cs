@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Gui
+{
+	public class QuickHelp : Form
+	{
+	}
+}

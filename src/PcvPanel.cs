@@ -1,0 +1,34 @@
+using System;
+using System.Windows.Forms;
+
+/// <summary>
+/// One view: the panel the GL thread draws into, with its camera, its rendering parameters and
+/// the overlay models of the shape layers.
+/// </summary>
+public class PcvPanel : Panel
+{
+	public DualBufferCamera camera = new DualBufferCamera();
+	public RenderingParams rp = new RenderingParams();
+	public VectorModelArray vectorModelArray = new VectorModelArray();
+	public bool isActive;
+	public string recordDir = "";
+	public int recordCounter;
+
+	public unsafe PcvPanel()
+	{
+		rp.view = (ProjectionImageData*)Module1.@new((ulong)sizeof(ProjectionImageData));
+		*rp.view = new ProjectionImageData();
+		SetStyle(ControlStyles.Selectable, true);
+		TabStop = true;
+	}
+
+	public void setRecordDir(string dir)
+	{
+		recordDir = dir;
+	}
+
+	public void resetRecordCounter()
+	{
+		recordCounter = 0;
+	}
+}
