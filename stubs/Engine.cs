@@ -8,15 +8,12 @@ public static unsafe partial class Module1
 	public static ulong cpuMemoryUsageLimit;
 	public static bool calculateInterrupted;
 	public static int mergeCount;
-	public static bool imageListEnabled = true;
-	public static bool imageListAttached;
-	public static uint cameraEnableMask;
-	public static int imageIndexCommits;
-	public static int imageMemoryFlushes;
-	public static uint[] savedCameras = new uint[0];
-	public static bool telemetryShown;
 	public static bool featureDialogOpen;
-	public static bool debugImageList;
+	/// <summary>
+	/// The loaded project's bounds: x, y, z minimum and maximum.
+	/// </summary>
+	public static double[] projectMin = new double[3];
+	public static double[] projectMax = new double[3];
 
 	public static bool pcvIsProjectLoaded()
 	{
@@ -52,50 +49,21 @@ public static unsafe partial class Module1
 		mergeCount++;
 	}
 
-	public static void pcvDebug()
-	{
-		debugImageList = true;
-	}
-
-	public static void pcvEnableImageList(bool enable)
-	{
-		imageListEnabled = enable;
-	}
-
-	public static void pcvDetachImageList()
-	{
-		imageListAttached = false;
-	}
-
-	public static void pcvCommitImageIndex()
-	{
-		imageIndexCommits++;
-	}
-
-	public static void pcvTelemetryWindow(bool show)
-	{
-		telemetryShown = show;
-	}
-
-	public static void pcvSetCameraEnable(uint cameraId, bool enable)
-	{
-		if (enable) cameraEnableMask |= 1u << (int)cameraId;
-		else cameraEnableMask &= ~(1u << (int)cameraId);
-	}
-
-	public static void pcvFlushImageMemory(bool all)
-	{
-		imageMemoryFlushes++;
-	}
-
-	public static void pcvSaveCamera(uint cameraId)
-	{
-		System.Array.Resize(ref savedCameras, savedCameras.Length + 1);
-		savedCameras[savedCameras.Length - 1] = cameraId;
-	}
-
 	public static void pcvOpenFeatureDlg()
 	{
 		featureDialogOpen = true;
+	}
+
+	/// <summary>
+	/// The loaded project's bounds; false while no project is loaded.
+	/// </summary>
+	public static bool pcvGetProjectBounds(double* min, double* max)
+	{
+		for (int i = 0; i < 3; i++)
+		{
+			min[i] = projectMin[i];
+			max[i] = projectMax[i];
+		}
+		return projectLoaded;
 	}
 }

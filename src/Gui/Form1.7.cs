@@ -127,6 +127,12 @@ namespace Gui {
         private void fitView(bool all) {
         }
 
+        /// <summary>
+        /// Hands the views' mouse and key events to the navigation handlers.
+        /// </summary>
+        private void wireNavigation() {
+        }
+
         // ------------------------------------------------------------------------
         // shapes (J11-J13)
         // ------------------------------------------------------------------------

@@ -104,6 +104,7 @@ namespace Gui {
          pcvPanel.KeyUp += Form1_KeyUp;
          pcvPanel2.KeyUp += Form1_KeyUp;
          KeyUp += Form1_KeyUp;
+         wireNavigation();
          pcvPanel.setRecordDir(settings.textBoxRecordDir.Text);
          pcvPanel2.setRecordDir(settings.textBoxRecordDir.Text);
          highResImage.setRecordDir(settings.textBoxRecordDir.Text);
