@@ -313,84 +313,205 @@ namespace Gui {
         // ------------------------------------------------------------------------
 
         private void imageSelectionModeToolStripMenuItem_Click(object sender, EventArgs e) {
+            imageSelectionModeToolStripMenuItem.Checked = !imageSelectionModeToolStripMenuItem.Checked;
+            Module1.pcvSetImageSelectionMode(imageSelectionModeToolStripMenuItem.Checked);
         }
 
         private void assignImageToSelectionToolStripMenuItem_Click(object sender, EventArgs e) {
+            Module1.pcvAssignImageToSelection((uint)getActiveCamId());
+            renderPCV(true, false, true, true);
         }
 
         private void attachTerraPhotoMissionToolStripMenuItem_Click(object sender, EventArgs e) {
+            using (OpenFileDialog dialog = new OpenFileDialog()) {
+                dialog.Title = "Attach Mission";
+                dialog.Filter = "Mission files (*.txt)|*.txt|All files (*.*)|*.*";
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    attachMission(dialog.FileName);
+            }
         }
 
+        /// <summary>
+        /// Clears the active camera's adjustments: all its sliders back to the centre.
+        /// </summary>
         private void clearActiveCameraToolStripMenuItem_Click(object sender, EventArgs e) {
+            foreach (TrackBar slider in new TrackBar[] { trackBarHeading, trackBarRoll, trackBarPitch, trackBarDx, trackBarDy, trackBarDz, trackBarLeverX, trackBarLeverY, trackBarLeverZ })
+                slider.Value = 0;
+            adjustCamera(getActiveCamId());
         }
 
         private void buttonResetAdjustmentsLever_Click(object sender, EventArgs e) {
+            trackBarLeverX.Value = trackBarLeverY.Value = trackBarLeverZ.Value = 0;
+            adjustCamera(getActiveCamId());
         }
 
         private void buttonCenterPZ_Click(object sender, EventArgs e) {
+            trackBarDz.Value = 0;
+            adjustCamera(getActiveCamId());
         }
 
         private void buttonCenterPY_Click(object sender, EventArgs e) {
+            trackBarDy.Value = 0;
+            adjustCamera(getActiveCamId());
         }
 
         private void buttonCenterPX_Click(object sender, EventArgs e) {
+            trackBarDx.Value = 0;
+            adjustCamera(getActiveCamId());
         }
 
         private void buttonApplyPrincipalPointCorrection_Click(object sender, EventArgs e) {
+            Module1.pcvApplyCameraAdjustment((uint)getActiveCamId(), 1);
+            buttonResetAdjustmentPP_Click(sender, e);
         }
 
         private void buttonResetAdjustmentPP_Click(object sender, EventArgs e) {
+            trackBarDx.Value = trackBarDy.Value = trackBarDz.Value = 0;
+            adjustCamera(getActiveCamId());
         }
 
         private void buttonCenterPitch_Click(object sender, EventArgs e) {
+            trackBarPitch.Value = 0;
+            adjustCamera(getActiveCamId());
         }
 
         private void buttonCenterRoll_Click(object sender, EventArgs e) {
+            trackBarRoll.Value = 0;
+            adjustCamera(getActiveCamId());
         }
 
         private void buttonCenterHeading_Click(object sender, EventArgs e) {
+            trackBarHeading.Value = 0;
+            adjustCamera(getActiveCamId());
         }
 
         private void buttonApplyAttitudeCorr_Click(object sender, EventArgs e) {
+            Module1.pcvApplyCameraAdjustment((uint)getActiveCamId(), 0);
+            buttonResetAdjustment_Click(sender, e);
         }
 
         private void buttonResetAdjustment_Click(object sender, EventArgs e) {
+            trackBarHeading.Value = trackBarRoll.Value = trackBarPitch.Value = 0;
+            adjustCamera(getActiveCamId());
         }
 
         private void trackBarRMix_Scroll(object sender, EventArgs e) {
+            Module1.pcvSetImageMix(trackBarRMix.Value);
+            renderPCV(true, false, true, true);
         }
 
         private void buttonApplyLens_Click(object sender, EventArgs e) {
+            TextBox[] boxes = lensTextBoxes();
+            for (int i = 0; i < boxes.Length; i++)
+                setLensValue(boxes[i], i);
         }
 
         private void textBoxP2_Leave(object sender, EventArgs e) {
+            setLensValue(textBoxP2, 4);
         }
 
         private void textBoxP1_Leave(object sender, EventArgs e) {
+            setLensValue(textBoxP1, 3);
         }
 
         private void textBoxA5_Leave(object sender, EventArgs e) {
+            setLensValue(textBoxA5, 2);
         }
 
         private void textBoxA3_Leave(object sender, EventArgs e) {
+            setLensValue(textBoxA3, 1);
         }
 
         private void textBoxR0_Leave(object sender, EventArgs e) {
+            setLensValue(textBoxR0, 0);
         }
 
         private void trackBarFx_Scroll(object sender, EventArgs e) {
+            Module1.pcvSetLensAdjustment(new int[] { trackBarF1.Value, trackBarF2.Value, trackBarF3.Value, trackBarF4.Value, trackBarF5.Value });
+            renderPCV(true, false, true, true);
         }
 
         private void checkBoxBorders_CheckedChanged(object sender, EventArgs e) {
+            trackBarBorders.Enabled = checkBoxBorders.Checked;
+            trackBarBorders_Scroll(sender, e);
         }
 
         private void trackBarBorders_Scroll(object sender, EventArgs e) {
+            Module1.pcvSetImageBorders(checkBoxBorders.Checked, trackBarBorders.Value);
+            renderPCV(true, false, true, true);
         }
 
+        /// <summary>
+        /// Hands the camera its heading, roll and pitch, principal point and lever arm
+        /// adjustments: each slider's offset from the centre times its group's range.
+        /// </summary>
         private void adjustCamera(int camId) {
+            double range = getAdjustmentRange();
+            double rangePP = getAdjustmentRangePP();
+            double rangeLA = getAdjustmentRangeLA();
+            double[] adjustment = {
+                range * trackBarHeading.Value, range * trackBarRoll.Value, range * trackBarPitch.Value,
+                rangePP * trackBarDx.Value, rangePP * trackBarDy.Value, rangePP * trackBarDz.Value,
+                rangeLA * trackBarLeverX.Value, rangeLA * trackBarLeverY.Value, rangeLA * trackBarLeverZ.Value };
+            Module1.pcvAdjustCamera((uint)camId, adjustment);
+            showLeverArm();
+            renderPCV(true, false, true, true);
         }
 
+        /// <summary>
+        /// Puts the camera's adjustments back on the sliders (in the current ranges) and its lens
+        /// values in the text boxes.
+        /// </summary>
         private void setActiveCamGUI(int camId) {
+            double[] adjustment = Module1.pcvGetCameraAdjustment((uint)camId);
+            TrackBar[] sliders = { trackBarHeading, trackBarRoll, trackBarPitch, trackBarDx, trackBarDy, trackBarDz, trackBarLeverX, trackBarLeverY, trackBarLeverZ };
+            double[] ranges = { getAdjustmentRange(), getAdjustmentRangePP(), getAdjustmentRangeLA() };
+            for (int i = 0; i < sliders.Length; i++)
+                clampRange(sliders[i], (int)Math.Round(adjustment[i] / ranges[i / 3]));
+            showLeverArm();
+            double[] camera = Module1.pcvGetCamera((uint)camId);
+            TextBox[] boxes = lensTextBoxes();
+            for (int i = 0; i < boxes.Length; i++)
+                boxes[i].Text = camera[9 + i].ToString();
+        }
+
+        /// <summary>
+        /// The mission's cameras get their boxes enabled, the others disabled.
+        /// </summary>
+        private void attachMission(string path) {
+            int count = Module1.pcvAttachImageList(path);
+            CheckBox[] boxes = getCameraEnableCheckBoxes();
+            RadioButton[] radios = { radioButtonCam0, radioButtonCam1, radioButtonCam2, radioButtonCam3, radioButtonCam4, radioButtonCam5 };
+            for (int i = 0; i < boxes.Length; i++)
+                boxes[i].Enabled = radios[i].Enabled = i < count;
+            imageSelectionModeToolStripMenuItem.Enabled = assignImageToSelectionToolStripMenuItem.Enabled = count > 0;
+            setActiveCamGUI(getActiveCamId());
+            renderPCV(true, false, true, true);
+        }
+
+        private TextBox[] lensTextBoxes() {
+            return new TextBox[] { textBoxR0, textBoxA3, textBoxA5, textBoxP1, textBoxP2 };
+        }
+
+        /// <summary>
+        /// A number goes to the active camera; anything else puts the camera's value back.
+        /// </summary>
+        private void setLensValue(TextBox box, int index) {
+            uint camId = (uint)getActiveCamId();
+            double value;
+            if (double.TryParse(box.Text, out value)) {
+                Module1.pcvSetCameraLens(camId, index, value);
+                renderPCV(true, false, true, true);
+            } else {
+                box.Text = Module1.pcvGetCamera(camId)[9 + index].ToString();
+            }
+        }
+
+        private void showLeverArm() {
+            double rangeLA = getAdjustmentRangeLA();
+            labelLeverX.Text = (rangeLA * trackBarLeverX.Value).ToString("0.0000");
+            labelLeverY.Text = (rangeLA * trackBarLeverY.Value).ToString("0.0000");
+            labelLeverZ.Text = (rangeLA * trackBarLeverZ.Value).ToString("0.0000");
         }
 
         // ------------------------------------------------------------------------
