@@ -90,6 +90,7 @@ public enum ThreadOpenGLMessage
 	Idle,
 	Setup,
 	InitCanvas,
+	UpdateModels,
 	update_all_shape_vaos,
 	update_vertices,
 	UpdateLocalFile,
@@ -119,6 +120,14 @@ public class ThreadOpenGLParams
 	public int layerId;
 	public int shapeMode;
 	public int lineMode;
+	/// <summary>
+	/// UpdateModels: the model added as layerId (point, uv, triangle and uv-map arrays on the
+	/// unmanaged heap, which the master frees), or none (modelPoints zero) to clear the models.
+	/// </summary>
+	public int modelPointCnt;
+	public int modelTriangleCnt;
+	public System.IntPtr modelPoints, modelUvs, modelTriangles, modelUvMaps;
+	public System.Drawing.Bitmap modelTexture;
 }
 
 /// <summary>

@@ -10,6 +10,7 @@ public class PcvPanel : Panel
 	public DualBufferCamera camera = new DualBufferCamera();
 	public RenderingParams rp = new RenderingParams();
 	public VectorModelArray vectorModelArray = new VectorModelArray();
+	public VectorModelArray modelArray = new VectorModelArray(); // imported models, apart from the shape layers
 	public bool isActive;
 	public string recordDir = "";
 	public int recordCounter;

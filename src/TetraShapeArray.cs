@@ -62,4 +62,42 @@ public class TetraShapeArray
             slaveReady = false;
         }
     }
+
+    /// <summary>
+    /// The master takes the corners (four a tetrahedron, three ints each; it frees them in free)
+    /// and feeds its tesselator. A slave waits until the master has them and then shares them.
+    /// </summary>
+    public unsafe void load(int tetraCnt, int* corners)
+    {
+        if (this.isMaster)
+        {
+            this.vertex_data = corners;
+            this.vertex_cnt = tetraCnt * 4;
+            this.elementCount = tetraCnt;
+            this.tesselator.initForTetra(corners, null, null, null, tetraCnt);
+            masterReady = true;
+        }
+        else
+        {
+            while (!masterReady)
+                Module1.Sleep(10);
+            this.vertex_data = master.vertex_data;
+            this.vertex_cnt = master.vertex_cnt;
+            this.elementCount = master.elementCount;
+            this.tesselator = master.tesselator;
+            slaveReady = true;
+        }
+    }
+
+    /// <summary>
+    /// Only the master frees the corners; a slave drops its share.
+    /// </summary>
+    public unsafe void free()
+    {
+        if (this.isMaster)
+            Module1.delete(this.vertex_data);
+        this.vertex_data = null;
+        this.vertex_cnt = 0;
+        this.elementCount = 0;
+    }
 }

@@ -68,9 +68,21 @@ public class ThreadOpenGL : IDisposable
         bool isMaster = this == ThreadOpenGL.t1;
         switch (message)
         {
+            case ThreadOpenGLMessage.UpdateModels:
+                unsafe
+                {
+                    if (@params.modelPoints == IntPtr.Zero)
+                        this.pcvPanel.modelArray.clear();
+                    else
+                        this.pcvPanel.modelArray.addModel(@params.layerId, @params.modelPointCnt, @params.modelTriangleCnt, (int*)@params.modelPoints, (float*)@params.modelUvs, (int*)@params.modelTriangles, (int*)@params.modelUvMaps, @params.modelTexture);
+                }
+                return 0;
             case ThreadOpenGLMessage.Setup:
                 if (this.pcvPanel.vectorModelArray.models == null)
                 {
+                    // The imported models' array first, so that the shape layers' array stays the master.
+                    this.pcvPanel.modelArray.init(isMaster);
+                    this.pcvPanel.modelArray.oglProgram = Module1.glCreateProgram();
                     this.pcvPanel.vectorModelArray.init(isMaster);
                     this.pcvPanel.vectorModelArray.oglProgram = Module1.glCreateProgram();
                 }

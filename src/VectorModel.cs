@@ -69,8 +69,41 @@ public class VectorModel
 	{
 	}
 
+	/// <summary>
+	/// Each triangle gets its own three corners (three ints each) as one element, coloured from the
+	/// texture at the corner's uv (repeated outside 0..1; grey without a texture or uv), and the
+	/// tesselator fills the triangles from the same buffers. The caller's arrays are only read.
+	/// </summary>
 	public unsafe void updateVertexMaster(int pointCnt, int triangleCnt, int* points, float* uvs, int* triangles, int* uvMaps, System.Drawing.Bitmap texture)
 	{
+		vertex_cnt = triangleCnt * 3;
+		elementCount = triangleCnt;
+		vertex_data = (Int32*)Module1.@new((ulong)vertex_cnt * 12);
+		color_data = (UInt32*)Module1.@new((ulong)vertex_cnt * 4);
+		elementStartOffset = (Int32*)Module1.@new((ulong)triangleCnt * 4);
+		elementVertexCount = (Int32*)Module1.@new((ulong)triangleCnt * 4);
+		for (int i = 0; i < vertex_cnt; i++)
+		{
+			for (int k = 0; k < 3; k++)
+				vertex_data[i * 3 + k] = points[triangles[i] * 3 + k];
+			color_data[i] = 0xFFC0C0C0;
+			if (texture != null && uvs != null && uvMaps != null && uvMaps[i] >= 0)
+			{
+				float u = uvs[uvMaps[i] * 2], v = uvs[uvMaps[i] * 2 + 1];
+				if (u < 0 || u > 1)
+					u -= (float)Math.Floor(u);
+				if (v < 0 || v > 1)
+					v -= (float)Math.Floor(v);
+				color_data[i] = (UInt32)texture.GetPixel((int)(u * (texture.Width - 1)), (int)((1 - v) * (texture.Height - 1))).ToArgb();
+			}
+		}
+		for (int i = 0; i < triangleCnt; i++)
+		{
+			elementStartOffset[i] = i * 3;
+			elementVertexCount[i] = 3;
+		}
+		tesselator = new Tesselator();
+		tesselator.initForTriangles(vertex_data, elementStartOffset, elementVertexCount, color_data, triangleCnt);
 	}
 
 	public unsafe void updateVertexMaster(AfterDraw[] shapes, ProjectionImageData* view)

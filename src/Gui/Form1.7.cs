@@ -398,21 +398,251 @@ namespace Gui {
         // ------------------------------------------------------------------------
 
         private void importObjModelToolStripMenuItem_Click(object sender, EventArgs e) {
+            withModelFile("Wavefront OBJ (*.obj)|*.obj", importObj);
         }
 
         private void importSurfaceModelToolStripMenuItem_Click(object sender, EventArgs e) {
+            withModelFile("Surface (*.txt)|*.txt", importSurface);
         }
 
+        /// <summary>
+        /// A request without points clears the imported models of both views; the shape layers stay.
+        /// </summary>
         private void clearModelsToolStripMenuItem_Click(object sender, EventArgs e) {
+            ThreadOpenGL.fireRequests(ThreadOpenGLMessage.UpdateModels, new ThreadOpenGLParams());
+            renderPCV(true, false, true, true);
         }
 
         private void importRawTetrahedrawModelToolStripMenuItem_Click(object sender, EventArgs e) {
+            withModelFile("Raw tetrahedra (*.txt)|*.txt", file => loadTetra(readRawTetra(file)));
         }
 
         private void importTetraHedraModelToolStripMenuItem_Click(object sender, EventArgs e) {
+            withModelFile("Tetrahedra (*.txt)|*.txt", importTetra);
         }
 
         private void convertRawModelToolStripMenuItem_Click(object sender, EventArgs e) {
+            withModelFile("Raw tetrahedra (*.txt)|*.txt", file => {
+                using (SaveFileDialog d = new SaveFileDialog { Filter = "Tetrahedra (*.txt)|*.txt" })
+                    if (d.ShowDialog(this) == DialogResult.OK)
+                        convertRawModel(file, d.FileName);
+            });
+        }
+
+        /// <summary>
+        /// Asks for a model file and hands it to load; a cancelled dialog does nothing, and a file
+        /// that cannot be read is reported and leaves the models as they were.
+        /// </summary>
+        private void withModelFile(string filter, Action<string> load) {
+            string file;
+            using (OpenFileDialog d = new OpenFileDialog { Filter = filter + "|All files (*.*)|*.*" }) {
+                if (d.ShowDialog(this) != DialogResult.OK)
+                    return;
+                file = d.FileName;
+            }
+            try {
+                load(file);
+            }
+            catch (Exception ex) {
+                MessageBox.Show(this, "Model file " + file + ": " + ex.Message, "Models");
+            }
+        }
+
+        /// <summary>
+        /// Wavefront OBJ: v, vt and f lines (indices from 1, negative ones count back from the
+        /// latest; a face of more corners is split into a fan of triangles) and the texture image
+        /// named by map_Kd in its mtllib file, if there is one.
+        /// </summary>
+        private void importObj(string file) {
+            var pts = new System.Collections.Generic.List<double>();
+            var uvs = new System.Collections.Generic.List<float>();
+            var tris = new System.Collections.Generic.List<int>();
+            var maps = new System.Collections.Generic.List<int>();
+            string dir = Path.GetDirectoryName(file), mtl = null;
+            foreach (string line in File.ReadAllLines(file)) {
+                string[] t = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                if (t.Length == 0)
+                    continue;
+                if (t[0] == "v")
+                    for (int k = 1; k <= 3; k++)
+                        pts.Add(parseModelNumber(t[k]));
+                else if (t[0] == "vt") {
+                    uvs.Add((float)parseModelNumber(t[1]));
+                    uvs.Add(t.Length > 2 ? (float)parseModelNumber(t[2]) : 0);
+                }
+                else if (t[0] == "mtllib" && mtl == null)
+                    mtl = Path.Combine(dir, line.Trim().Substring(6).Trim());
+                else if (t[0] == "f")
+                    for (int k = 2; k + 1 < t.Length; k++)
+                        foreach (string corner in new[] { t[1], t[k], t[k + 1] }) {
+                            string[] c = corner.Split('/');
+                            tris.Add(objIndex(c[0], pts.Count / 3));
+                            maps.Add(c.Length > 1 && c[1] != "" ? objIndex(c[1], uvs.Count / 2) : -1);
+                        }
+            }
+            System.Drawing.Bitmap texture = null;
+            if (mtl != null && File.Exists(mtl))
+                foreach (string line in File.ReadAllLines(mtl))
+                    if (line.Trim().StartsWith("map_Kd ")) {
+                        string image = Path.Combine(dir, line.Trim().Substring(7).Trim());
+                        if (File.Exists(image))
+                            texture = new System.Drawing.Bitmap(image);
+                        break;
+                    }
+            addModel(pts, uvs, tris, maps, texture);
+        }
+
+        private static int objIndex(string s, int count) {
+            int i = int.Parse(s);
+            return i > 0 ? i - 1 : count + i;
+        }
+
+        private static double parseModelNumber(string s) {
+            return double.Parse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// A surface file: a line with the count of points, one "x y z" line each, then a line with
+        /// the count of triangles, one line of three point numbers (from 0) each.
+        /// </summary>
+        private void importSurface(string file) {
+            using (StreamReader r = new StreamReader(file)) {
+                var pts = readModelRows(r, 3);
+                var tris = readModelRows(r, 3).ConvertAll(x => (int)x);
+                addModel(pts, new System.Collections.Generic.List<float>(), tris, new System.Collections.Generic.List<int>(), null);
+            }
+        }
+
+        /// <summary>
+        /// Reads a line with a count, then that many lines of n numbers each.
+        /// </summary>
+        private static System.Collections.Generic.List<double> readModelRows(TextReader r, int n) {
+            var values = new System.Collections.Generic.List<double>();
+            int cnt = int.Parse(r.ReadLine() ?? throw new FormatException("the file ends early"));
+            for (int i = 0; i < cnt; i++) {
+                string[] t = (r.ReadLine() ?? throw new FormatException("the file ends early")).Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                if (t.Length != n)
+                    throw new FormatException("a line of " + t.Length + " numbers where " + n + " belong");
+                foreach (string s in t)
+                    values.Add(parseModelNumber(s));
+            }
+            return values;
+        }
+
+        /// <summary>
+        /// Points in millimetres from the project's lowest corner (from 0 without a project), three
+        /// ints each, on the unmanaged heap.
+        /// </summary>
+        private static int* toModelUnits(System.Collections.Generic.List<double> xyz) {
+            double* min = stackalloc double[3];
+            double* max = stackalloc double[3];
+            if (!Module1.pcvGetProjectBounds(min, max))
+                min[0] = min[1] = min[2] = 0;
+            int* p = (int*)Module1.@new((ulong)xyz.Count * 4);
+            for (int i = 0; i < xyz.Count; i++)
+                p[i] = (int)Math.Round((xyz[i] - min[i % 3]) * 1000);
+            return p;
+        }
+
+        /// <summary>
+        /// Adds a model of points (x, y, z), uvs (u, v), triangles (three point indices) and uv maps
+        /// (a uv index or -1 for each triangle corner) to both views' models. The master GL thread
+        /// frees the arrays and the texture is let go afterwards.
+        /// </summary>
+        private void addModel(System.Collections.Generic.List<double> pts, System.Collections.Generic.List<float> uvs, System.Collections.Generic.List<int> tris, System.Collections.Generic.List<int> maps, System.Drawing.Bitmap texture) {
+            int pointCnt = pts.Count / 3;
+            if (tris.Count == 0)
+                throw new FormatException("no triangles");
+            foreach (int i in tris)
+                if (i < 0 || i >= pointCnt)
+                    throw new FormatException("a triangle names point " + (i + 1) + " of " + pointCnt);
+            foreach (int i in maps)
+                if (i >= uvs.Count / 2)
+                    throw new FormatException("a triangle names texture point " + (i + 1) + " of " + uvs.Count / 2);
+            ThreadOpenGLParams tp = new ThreadOpenGLParams();
+            tp.modelPointCnt = pointCnt;
+            tp.modelTriangleCnt = tris.Count / 3;
+            tp.modelPoints = (IntPtr)toModelUnits(pts);
+            tp.modelTriangles = System.Runtime.InteropServices.Marshal.AllocHGlobal(tris.Count * 4);
+            System.Runtime.InteropServices.Marshal.Copy(tris.ToArray(), 0, tp.modelTriangles, tris.Count);
+            if (uvs.Count > 0) {
+                tp.modelUvs = System.Runtime.InteropServices.Marshal.AllocHGlobal(uvs.Count * 4);
+                System.Runtime.InteropServices.Marshal.Copy(uvs.ToArray(), 0, tp.modelUvs, uvs.Count);
+                tp.modelUvMaps = System.Runtime.InteropServices.Marshal.AllocHGlobal(maps.Count * 4);
+                System.Runtime.InteropServices.Marshal.Copy(maps.ToArray(), 0, tp.modelUvMaps, maps.Count);
+            }
+            tp.modelTexture = texture;
+            // Both threads hand the model over through the shared master array and ready flags, so
+            // they are set for this array while no request runs, and given back to the shape layers.
+            ThreadOpenGL.waitIdleAll();
+            tp.layerId = pcvPanel.modelArray.models.Length;
+            pcvPanel.modelArray.initTesselation();
+            VectorModelArray.master = pcvPanel.modelArray;
+            ThreadOpenGL.fireRequests(ThreadOpenGLMessage.UpdateModels, tp);
+            VectorModelArray.master = pcvPanel.vectorModelArray;
+            if (texture != null)
+                texture.Dispose();
+            renderPCV(true, false, true, true);
+        }
+
+        /// <summary>
+        /// A raw tetrahedra file: a line with the count of points, one "x y z" line each, then a line
+        /// with the count of tetrahedra, one line of four point numbers (from 0) each. Gives the
+        /// corners, four a tetrahedron.
+        /// </summary>
+        private static System.Collections.Generic.List<double> readRawTetra(string file) {
+            using (StreamReader r = new StreamReader(file)) {
+                var pts = readModelRows(r, 3);
+                var corners = new System.Collections.Generic.List<double>();
+                foreach (double p in readModelRows(r, 4)) {
+                    int i = (int)p;
+                    if (i < 0 || i >= pts.Count / 3)
+                        throw new FormatException("a tetrahedron names point " + (i + 1) + " of " + pts.Count / 3);
+                    corners.AddRange(pts.GetRange(i * 3, 3));
+                }
+                return corners;
+            }
+        }
+
+        /// <summary>
+        /// Writes the converted file that Import TetraHedra Model reads: a line with the count of
+        /// corners, one "x y z" line each, four a tetrahedron.
+        /// </summary>
+        private static void convertRawModel(string raw, string converted) {
+            var corners = readRawTetra(raw);
+            using (StreamWriter w = new StreamWriter(converted)) {
+                w.WriteLine(corners.Count / 3);
+                for (int i = 0; i < corners.Count; i += 3)
+                    w.WriteLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:R} {1:R} {2:R}", corners[i], corners[i + 1], corners[i + 2]));
+            }
+        }
+
+        private void importTetra(string file) {
+            using (StreamReader r = new StreamReader(file))
+                loadTetra(readModelRows(r, 3));
+        }
+
+        private TetraShapeArray tetraModel, tetraModel2;
+
+        /// <summary>
+        /// Replaces the tetrahedra models of both views with these corners: the first view's is the
+        /// master, which the second view's shares.
+        /// </summary>
+        private void loadTetra(System.Collections.Generic.List<double> corners) {
+            if (corners.Count == 0 || corners.Count % 12 != 0)
+                throw new FormatException(corners.Count / 3 + " corners make no tetrahedra of four");
+            if (tetraModel != null) {
+                tetraModel2.free();
+                tetraModel.free();
+            }
+            tetraModel = new TetraShapeArray();
+            tetraModel.init(true);
+            tetraModel.initTesselation();
+            tetraModel.load(corners.Count / 12, toModelUnits(corners));
+            tetraModel2 = new TetraShapeArray();
+            tetraModel2.init(false);
+            tetraModel2.load(corners.Count / 12, null);
+            renderPCV(true, false, true, true);
         }
 
         // ------------------------------------------------------------------------
