@@ -815,17 +815,24 @@ public unsafe partial class AfterDraw : IDisposable
     }
 
     /// <summary>
-    /// True when three of the points do not lie on one line, so they span a plane.
+    /// True when three of the points do not lie on one line, so they span a plane: the first point,
+    /// the first point apart from it, and any point off the line through both.
     /// </summary>
     public bool hasPlane()
     {
-        for (int i = 2; i < digiPoints.Length; i++)
+        Point3Dm[] p = Array.FindAll(digiPoints, q => q != null);
+        double[] u = null;
+        for (int i = 1; i < p.Length; i++)
         {
-            Point3Dm a = digiPoints[0], b = digiPoints[1], c = digiPoints[i];
-            if (a == null || b == null || c == null)
+            double[] v = { p[i].x - p[0].x, p[i].y - p[0].y, p[i].z - p[0].z };
+            if (u == null)
+            {
+                if (DualBufferCamera.vecLength(v) > 1e-9)
+                    u = v;
                 continue;
+            }
             double[] n = new double[3];
-            DualBufferCamera.vecProduct(n, new double[] { b.x - a.x, b.y - a.y, b.z - a.z }, new double[] { c.x - a.x, c.y - a.y, c.z - a.z });
+            DualBufferCamera.vecProduct(n, u, v);
             if (DualBufferCamera.vecLength(n) > 1e-9)
                 return true;
         }

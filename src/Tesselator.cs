@@ -168,18 +168,106 @@ public partial class Tesselator : IDisposable
         GC.SuppressFinalize(this);
     }
 
+    /// <summary>
+    /// The points of the shape to measure; calcMeasurement reads them. Null entries (the unused
+    /// tail of a buffered shape) are skipped.
+    /// </summary>
+    public Point3Dm[] measurePoints;
+
+    private Point3Dm[] getMeasurePoints()
+    {
+        return measurePoints == null ? new Point3Dm[0] : Array.FindAll(measurePoints, p => p != null);
+    }
+
+    private static unsafe void setLabel(glm.detail.q* labelPoint, double x, double y, double z)
+    {
+        if (labelPoint != null)
+        {
+            labelPoint->x = x;
+            labelPoint->y = y;
+            labelPoint->z = z;
+        }
+    }
+
+    /// <summary>
+    /// LINE sums the segments' lengths in space, CORRIDOR their horizontal lengths; CIRCLE is the
+    /// height difference, highest point less lowest. The label goes to the points' mean.
+    /// </summary>
     public unsafe double calcLength(glm.detail.q* labelPoint, MeasurementType type)
     {
-        return 0.0;
+        Point3Dm[] p = getMeasurePoints();
+        if (p.Length == 0)
+        {
+            return 0.0;
+        }
+        double length = 0.0, zMin = p[0].z, zMax = p[0].z, sx = 0.0, sy = 0.0, sz = 0.0;
+        for (int i = 0; i < p.Length; i++)
+        {
+            sx += p[i].x; sy += p[i].y; sz += p[i].z;
+            zMin = Math.Min(zMin, p[i].z);
+            zMax = Math.Max(zMax, p[i].z);
+            if (i > 0)
+            {
+                double dx = p[i].x - p[i - 1].x, dy = p[i].y - p[i - 1].y, dz = p[i].z - p[i - 1].z;
+                length += Math.Sqrt(dx * dx + dy * dy + (type == MeasurementType.LINE ? dz * dz : 0.0));
+            }
+        }
+        setLabel(labelPoint, sx / p.Length, sy / p.Length, sz / p.Length);
+        return type == MeasurementType.CIRCLE ? zMax - zMin : length;
     }
 
+    /// <summary>
+    /// The closed polygon's area: PLANAR_POLYGON projected on XY, FILLED_PLANAR_POLYGON in space
+    /// (the length of the vector area, exact for a planar polygon). Coordinates are taken relative
+    /// to the first point. Fewer than three points give 0. The label goes to the points' mean.
+    /// </summary>
     public unsafe double calcArea(glm.detail.q* labelPoint, MeasurementType type)
     {
-        return 0.0;
+        Point3Dm[] p = getMeasurePoints();
+        if (p.Length < 3)
+        {
+            return 0.0;
+        }
+        double ax = 0.0, ay = 0.0, az = 0.0, sx = 0.0, sy = 0.0, sz = 0.0;
+        for (int i = 0; i < p.Length; i++)
+        {
+            Point3Dm a = p[i], b = p[(i + 1) % p.Length];
+            double x1 = a.x - p[0].x, y1 = a.y - p[0].y, z1 = a.z - p[0].z;
+            double x2 = b.x - p[0].x, y2 = b.y - p[0].y, z2 = b.z - p[0].z;
+            ax += y1 * z2 - z1 * y2;
+            ay += z1 * x2 - x1 * z2;
+            az += x1 * y2 - y1 * x2;
+            sx += a.x; sy += a.y; sz += a.z;
+        }
+        setLabel(labelPoint, sx / p.Length, sy / p.Length, sz / p.Length);
+        if (type == MeasurementType.PLANAR_POLYGON)
+        {
+            return Math.Abs(az) * 0.5;
+        }
+        return Math.Sqrt(ax * ax + ay * ay + az * az) * 0.5;
     }
 
+    /// <summary>
+    /// The angle in radians at the middle point of the first three, between the legs to the first
+    /// and the third point; the label goes to the middle point. Fewer than three points, or a leg
+    /// of no length, give 0.
+    /// </summary>
     public unsafe double calcAngle(glm.detail.q* labelPoint, MeasurementType type)
     {
-        return 0.0;
+        Point3Dm[] p = getMeasurePoints();
+        if (p.Length < 3)
+        {
+            return 0.0;
+        }
+        double[] u = { p[0].x - p[1].x, p[0].y - p[1].y, p[0].z - p[1].z };
+        double[] v = { p[2].x - p[1].x, p[2].y - p[1].y, p[2].z - p[1].z };
+        double[] n = new double[3];
+        DualBufferCamera.vecProduct(n, u, v);
+        setLabel(labelPoint, p[1].x, p[1].y, p[1].z);
+        if (DualBufferCamera.vecLength(u) == 0.0 || DualBufferCamera.vecLength(v) == 0.0)
+        {
+            return 0.0;
+        }
+        return Math.Atan2(DualBufferCamera.vecLength(n), DualBufferCamera.dotProduct(u, v));
     }
 }
