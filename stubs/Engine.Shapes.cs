@@ -1,7 +1,8 @@
 // Stand-in for the point-cloud engine's snap and projection (pcvSnapMouse, pcvProjectPoint). With
 // no points to search, the point under the cursor is where the cursor's ray from the view's camera
 // meets the loaded project's bounding box, or else the level of the box's bottom. A view looks
-// along -camZ with camX to the right and camY up (the columns of rotMatrix), 90 degrees wide.
+// along -camZ with camX to the right and camY up (the columns of rotMatrix), 90 degrees wide; a
+// pixel's ray goes through its centre.
 public static unsafe partial class Module1
 {
 	/// <summary>
@@ -11,7 +12,7 @@ public static unsafe partial class Module1
 	public static int pcvSnapMouse(ProjectionImageData* view, SnapMouse* snap)
 	{
 		double f = view->iSize * 0.5;
-		double sx = snap->x - view->iSize * 0.5, sy = view->jSize * 0.5 - snap->y;
+		double sx = snap->x + 0.5 - view->iSize * 0.5, sy = view->jSize * 0.5 - snap->y - 0.5;
 		double[] o = new double[3], d = new double[3];
 		for (int r = 0; r < 3; r++)
 		{
@@ -59,8 +60,8 @@ public static unsafe partial class Module1
 		if (c[2] >= 0.0)
 			return false;
 		double f = view->iSize * 0.5;
-		*x = (int)System.Math.Round(view->iSize * 0.5 + c[0] * f / -c[2]);
-		*y = (int)System.Math.Round(view->jSize * 0.5 - c[1] * f / -c[2]);
+		*x = (int)System.Math.Floor(view->iSize * 0.5 + c[0] * f / -c[2]);
+		*y = (int)System.Math.Floor(view->jSize * 0.5 - c[1] * f / -c[2]);
 		return true;
 	}
 }
