@@ -27,6 +27,7 @@ namespace Gui
 				Controls.Add(new Label { Text = names[i], Location = new Point(10, 13 + 30 * i), Width = 65 });
 			}
 			Controls.AddRange(new Control[] { textBoxCode, buttonColor, numericUpDownWeight, numericUpDownStyle, buttonOK, buttonCancel });
+			StartPosition = FormStartPosition.CenterParent;
 			AcceptButton = buttonOK;
 			CancelButton = buttonCancel;
 			buttonColor.Click += (s, e) =>
