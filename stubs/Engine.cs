@@ -42,6 +42,7 @@ public static unsafe partial class Module1
 
 	public static void pcvSplitEnd(bool keep)
 	{
+		if (keep) splitCount++;
 	}
 
 	public static void pcvMergeSelectedGroups()
