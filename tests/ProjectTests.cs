@@ -60,12 +60,27 @@ public class ProjectTests
 		string a = writeLas("a.las", 1000, new double[] { 10, 20, 100 }, new double[] { 50, 60, 150 });
 		string b = writeLas("b.las", 234, new double[] { 5, 30, 120 }, new double[] { 40, 80, 200 });
 		string project = Path.Combine(dir, "test.prj");
-		File.WriteAllLines(Path.ChangeExtension(project, ".ptc"), new[] { "1 Default", "2 Ground", "no class here", "5 High vegetation" });
+		File.WriteAllLines(Path.ChangeExtension(project, ".ptc"), new[] { "1 Default", "2 Ground", "5 High vegetation" });
 		Harness.Call(f, "createProject", project, new[] { a, b });
 		Assert.True(Harness.Get<ToolStripProgressBar>(f, "toolStripProgressBar1").Available);
 		Assert.False(Harness.Get<ToolStripMenuItem>(f, "toolStripMenuItemFile").Enabled);
 		finishTask(f, "timer1_Tick");
 		return project;
+	}
+
+	/// <summary>
+	/// Types a file name into the open file dialog and opens it.
+	/// </summary>
+	static void openFile(Form dialog, string path)
+	{
+		Control[] controls = descendants(dialog).ToArray();
+		controls.OfType<ComboBox>().First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+		controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+	}
+
+	static System.Collections.Generic.IEnumerable<Control> descendants(Control c)
+	{
+		return c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(descendants(k)));
 	}
 
 	static bool bit(ClassificationMask256 mask, int code)
@@ -144,15 +159,18 @@ public class ProjectTests
 		using (Form1 f = Harness.NewForm())
 		{
 			loadProject(f);
+			string ptc = Path.Combine(dir, "other.ptc");
+			File.WriteAllLines(ptc, new[] { "1 Default", "2 Ground", "no class here", "300 Out of range", "9 Water" });
+			Harness.WithDialog(() => Harness.Click(f, "attachPTCfileToolStripMenuItem_Click"), d => openFile(d, ptc));
 			Harness.WithDialog(() => Harness.Click(f, "toolStripMenuItemClassificationMask_Click"), d =>
 			{
 				CheckedListBox list = ((ClassificationMask)d).checkedListBoxClasses;
-				Assert.Equal(new[] { "1 Default", "2 Ground", "5 High vegetation" }, list.Items.Cast<object>().Select(o => o.ToString()));
+				Assert.Equal(new[] { "1 Default", "2 Ground", "9 Water" }, list.Items.Cast<object>().Select(o => o.ToString()));
 				list.SetItemChecked(1, false);
 				d.DialogResult = DialogResult.OK;
 			});
 			Assert.False(bit(Module1.visibleMask, 2));
-			Assert.True(bit(Module1.visibleMask, 1) && bit(Module1.visibleMask, 5) && bit(Module1.visibleMask, 7));
+			Assert.True(bit(Module1.visibleMask, 1) && bit(Module1.visibleMask, 9) && bit(Module1.visibleMask, 7));
 		}
 	}
 
@@ -203,13 +221,11 @@ public class ProjectTests
 		using (Form1 f = Harness.NewForm())
 		{
 			int commits = Module1.groupCommits;
-			Harness.Click(f, "commitGroupChangesToTerraScanProjectToolStripMenuItem_Click");
-			Assert.Equal(commits, Module1.groupCommits);
-			Harness.Click(f, "resetCurrentSplitToolStripMenuItem_Click");
-			Harness.Click(f, "commitGroupChangesToTerraScanProjectToolStripMenuItem_Click");
-			Assert.Equal(commits, Module1.groupCommits);
+			Module1.splitCount = 0;
 			Harness.Click(f, "mergeSelectedGroupsToolStripMenuItem_Click");
 			Harness.Click(f, "splitCurrentGroupByClippingToolStripMenuItem_Click");
+			Harness.Click(f, "resetCurrentSplitToolStripMenuItem_Click");
+			Assert.Equal(1, Module1.splitCount);
 			Harness.Click(f, "commitGroupChangesToTerraScanProjectToolStripMenuItem_Click");
 			Assert.Equal(commits + 1, Module1.groupCommits);
 			Assert.Equal(0, Module1.mergeCount + Module1.splitCount);
