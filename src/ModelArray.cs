@@ -150,6 +150,44 @@ public class VectorModelArray : ModelArray
 		return true;
 	}
 
+	/// <summary>
+	/// The Display tab's Lines (0 Off) and Shapes (0 Wireframe) choices; -1 while none is chosen.
+	/// </summary>
+	public int lineMode = -1;
+	public int shapeMode = -1;
+
+	public void setDefaultShapes(int lineMode, int shapeMode)
+	{
+		this.lineMode = lineMode;
+		this.shapeMode = shapeMode;
+		showBorder = lineMode != 0;
+		showFill = shapeMode != 0;
+	}
+
+	/// <summary>
+	/// Replaces the layer's model with one built from shapes; no shapes leave the layer empty.
+	/// Both contexts must call it together, as addModel.
+	/// </summary>
+	public unsafe void updateLayer(int id, AfterDraw[] shapes, ProjectionImageData* view)
+	{
+		if (id < models.Length && models[id] != null)
+		{
+			models[id].free();
+			if (isMaster)
+				models[id].deleteMaster();
+			models[id] = null;
+		}
+		addModel(id, shapes, view);
+	}
+
+	public override void draw()
+	{
+		Module1.glUseProgram(oglProgram);
+		foreach (VectorModel model in models)
+			if (model != null)
+				model.draw(showBorder, showFill);
+	}
+
 	public void transmitVertexData()
 	{
 		foreach (VectorModel model in models)

@@ -13,6 +13,11 @@ public class PcvPanel : Panel
 	public bool isActive;
 	public string recordDir = "";
 	public int recordCounter;
+	/// <summary>
+	/// The Cursor combo's choice for this view; the GL thread keeps cursor of the matching class.
+	/// </summary>
+	public int cursorType;
+	public StereoCursor cursor;
 
 	public unsafe PcvPanel()
 	{
@@ -30,5 +35,15 @@ public class PcvPanel : Panel
 	public void resetRecordCounter()
 	{
 		recordCounter = 0;
+	}
+
+	/// <summary>
+	/// Writes the last rendered frame as the next numbered picture of the record folder.
+	/// </summary>
+	public unsafe string writeFrame()
+	{
+		if (rp.imageData == null)
+			return null;
+		return HighResImage.writeImage(rp.imageData, rp.view->iSize, rp.view->jSize, recordDir, "frame" + (recordCounter++).ToString("D5") + ".png");
 	}
 }

@@ -45,6 +45,40 @@ public class PrimitiveStorage
 
 	UInt32 cntCurrentElemVertex;
 
+	/// <summary>
+	/// Adds a vertex to the element being built. baseVertex and baseColor point at this storage's
+	/// first vertex (baseColor may be null); a counting pass only counts.
+	/// </summary>
+	public unsafe void addVertex(Int32 x, Int32 y, Int32 z, UInt32 color)
+	{
+		if (baseVertex != null)
+		{
+			Int32* v = baseVertex + 3 * cntVertex;
+			v[0] = x;
+			v[1] = y;
+			v[2] = z;
+			if (baseColor != null)
+				baseColor[cntVertex] = color;
+		}
+		cntVertex++;
+		cntCurrentElemVertex++;
+	}
+
+	/// <summary>
+	/// Ends the element: its start is cntOffset, the buffer index of this storage's first vertex,
+	/// plus the vertices before the element.
+	/// </summary>
+	public unsafe void endElement()
+	{
+		if (baseOffset != null)
+		{
+			baseOffset[cntElem] = cntOffset + cntVertex - (Int32)cntCurrentElemVertex;
+			baseCnt[cntElem] = (Int32)cntCurrentElemVertex;
+		}
+		cntElem++;
+		cntCurrentElemVertex = 0;
+	}
+
 
 
 }

@@ -125,6 +125,87 @@ public partial class Tesselator : IDisposable
     }
 
     /// <summary>
+    /// Points the triangle slot at the real buffers for the creation pass; cntOffset is the buffer
+    /// index of its first vertex.
+    /// </summary>
+    public unsafe void initForFill(int* baseVertex, int* baseOffset, int* baseCnt, uint* baseColor, int cntOffset)
+    {
+        this.storage[trianglesIndex].initForCreation(baseVertex, baseOffset, baseCnt, baseColor, cntOffset);
+    }
+
+    /// <summary>
+    /// Cuts a simple polygon into triangles by ear clipping in the axis plane it spreads over most,
+    /// and adds them to the triangle slot, one element each: n points give n - 2 triangles.
+    /// Coordinates are taken from origin in units of the scale given to init.
+    /// </summary>
+    public unsafe void addFilledPolygon(Point3Dm[] points, double* origin, uint color)
+    {
+        Point3Dm[] p = Array.FindAll(points, pt => pt != null);
+        int n = p.Length;
+        if (n < 3)
+            return;
+        // Newell's normal picks the two axes to clip in.
+        double nx = 0, ny = 0, nz = 0;
+        for (int i = 0; i < n; i++)
+        {
+            Point3Dm a = p[i], b = p[(i + 1) % n];
+            nx += (a.y - b.y) * (a.z + b.z);
+            ny += (a.z - b.z) * (a.x + b.x);
+            nz += (a.x - b.x) * (a.y + b.y);
+        }
+        double[] u = new double[n], v = new double[n];
+        for (int i = 0; i < n; i++)
+        {
+            bool dropX = Math.Abs(nx) >= Math.Abs(ny) && Math.Abs(nx) >= Math.Abs(nz);
+            bool dropY = !dropX && Math.Abs(ny) >= Math.Abs(nz);
+            u[i] = dropX ? p[i].y : p[i].x;
+            v[i] = dropX || dropY ? p[i].z : p[i].y;
+        }
+        double area = 0;
+        for (int i = 0; i < n; i++)
+            area += u[i] * v[(i + 1) % n] - u[(i + 1) % n] * v[i];
+        System.Collections.Generic.List<int> rest = new System.Collections.Generic.List<int>();
+        for (int i = 0; i < n; i++)
+            rest.Add(i);
+        while (rest.Count > 3)
+        {
+            int ear = -1;
+            for (int k = 0; k < rest.Count && ear < 0; k++)
+            {
+                int a = rest[(k + rest.Count - 1) % rest.Count], b = rest[k], c = rest[(k + 1) % rest.Count];
+                if (cross(u, v, a, b, c) * area <= 0)
+                    continue;
+                bool empty = true;
+                foreach (int o in rest)
+                    if (o != a && o != b && o != c && cross(u, v, a, b, o) * area >= 0 && cross(u, v, b, c, o) * area >= 0 && cross(u, v, c, a, o) * area >= 0)
+                        empty = false;
+                if (empty)
+                    ear = k;
+            }
+            // A degenerate outline has no ear; the first corner is cut then.
+            if (ear < 0)
+                ear = 0;
+            addTriangle(p, rest[(ear + rest.Count - 1) % rest.Count], rest[ear], rest[(ear + 1) % rest.Count], origin, color);
+            rest.RemoveAt(ear);
+        }
+        addTriangle(p, rest[0], rest[1], rest[2], origin, color);
+    }
+
+    private static double cross(double[] u, double[] v, int a, int b, int c)
+    {
+        return (u[b] - u[a]) * (v[c] - v[a]) - (v[b] - v[a]) * (u[c] - u[a]);
+    }
+
+    private unsafe void addTriangle(Point3Dm[] p, int a, int b, int c, double* origin, uint color)
+    {
+        PrimitiveStorage s = this.storage[trianglesIndex];
+        foreach (int i in new int[] { a, b, c })
+            s.addVertex((int)Math.Round((p[i].x - origin[0]) / scaleMastersPerUOR), (int)Math.Round((p[i].y - origin[1]) / scaleMastersPerUOR),
+                (int)Math.Round((p[i].z - origin[2]) / scaleMastersPerUOR), color);
+        s.endElement();
+    }
+
+    /// <summary>
     /// Area measures use the polygon measurement; shape types with no measurement give 0.0.
     /// </summary>
     public unsafe double calcMeasurement(glm.detail.q* labelPoint, ShapeType shapeType)

@@ -63,7 +63,7 @@ public class ThreadOpenGL : IDisposable
     /// <summary>
     /// Thread 1 draws for the master context, thread 2 for the slave.
     /// </summary>
-    private int carryOut(ThreadOpenGLMessage message, ThreadOpenGLParams @params)
+    private unsafe int carryOut(ThreadOpenGLMessage message, ThreadOpenGLParams @params)
     {
         bool isMaster = this == ThreadOpenGL.t1;
         switch (message)
@@ -73,12 +73,59 @@ public class ThreadOpenGL : IDisposable
                 {
                     this.pcvPanel.vectorModelArray.init(isMaster);
                     this.pcvPanel.vectorModelArray.oglProgram = Module1.glCreateProgram();
+                    // Lines and fills show until the Display tab's combos choose otherwise.
+                    this.pcvPanel.vectorModelArray.showBorder = this.pcvPanel.vectorModelArray.showFill = true;
+                    this.activeShape = new ActiveShape();
+                    this.activeShape.init(false);
+                    this.activeShape.createBuffers();
+                    this.pcvPanel.cursor = StereoCursor.create(this.pcvPanel.cursorType);
+                    this.pcvPanel.cursor.setup();
+                    this.pcvPanel.cursor.updateVertex(this.pcvPanel.rp.snap);
                 }
                 return 0;
             case ThreadOpenGLMessage.InitCanvas:
+            case ThreadOpenGLMessage.update_vertices:
+            case ThreadOpenGLMessage.UpdateLocalFile:
+                this.pcvPanel.vectorModelArray.updateLayer(@params.layerId, @params.extraDraw, this.pcvPanel.rp.view);
+                return 0;
+            case ThreadOpenGLMessage.update_all_shape_vaos:
+                this.pcvPanel.vectorModelArray.transmitVertexData();
+                return 0;
+            case ThreadOpenGLMessage.SetDefaultOglShapes:
+                this.pcvPanel.vectorModelArray.setDefaultShapes(@params.lineMode, @params.shapeMode);
+                return 0;
+            case ThreadOpenGLMessage.FocusDrawing:
+                this.draw();
                 return 0;
         }
         return 0;
+    }
+
+    private ActiveShape activeShape;
+
+    /// <summary>
+    /// Draws the view's overlay: the shape layers, the shape being digitized (rp.DrawCallback) and,
+    /// in the active view, the cursor of the class the panel asks for.
+    /// </summary>
+    private unsafe void draw()
+    {
+        RenderingParams rp = this.pcvPanel.rp;
+        this.pcvPanel.vectorModelArray.draw();
+        this.activeShape.update(rp.DrawCallback);
+        this.activeShape.draw();
+        StereoCursor cursor = this.pcvPanel.cursor;
+        if (cursor.cursorDisplayType != this.pcvPanel.cursorType)
+        {
+            cursor.free();
+            this.pcvPanel.cursor = cursor = StereoCursor.create(this.pcvPanel.cursorType);
+            cursor.setup();
+            cursor.updateVertex(rp.snap);
+        }
+        if (this.pcvPanel.isActive && rp.showCursor)
+        {
+            Module1.glUseProgram(cursor.oglCursorProgram);
+            cursor.draw(true);
+        }
     }
 
     public static void Initialize(ThreadOpenGL thread1, ThreadOpenGL thread2, AfterDraw[][] refDraw)
@@ -109,6 +156,9 @@ public class ThreadOpenGL : IDisposable
     {
         ThreadOpenGL.t1.waitIdle();
         ThreadOpenGL.t2.waitIdle();
+        // A request that builds layer models starts a new master/slave handshake.
+        if (request == ThreadOpenGLMessage.InitCanvas || request == ThreadOpenGLMessage.update_vertices || request == ThreadOpenGLMessage.UpdateLocalFile)
+            ThreadOpenGL.t1.pcvPanel.vectorModelArray.initTesselation();
         ThreadOpenGL.t1.fireRequest(request, @params);
         ThreadOpenGL.t2.fireRequest(request, @params);
         if (request == ThreadOpenGLMessage.Setup || request >= ThreadOpenGLMessage.InitCanvas && (request <= ThreadOpenGLMessage.Printl || request == ThreadOpenGLMessage.Layer_effect))

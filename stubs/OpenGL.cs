@@ -44,3 +44,59 @@ public static unsafe partial class Module1
 		lock (glPrograms) glPrograms.Remove(program);
 	}
 }
+
+public static unsafe partial class Module1
+{
+	/// <summary>
+	/// The byte count of each live buffer, by id.
+	/// </summary>
+	public static readonly Dictionary<uint, long> glBuffers = new Dictionary<uint, long>();
+	/// <summary>
+	/// Each GL thread has its own context, so bindings are kept per thread.
+	/// </summary>
+	[System.ThreadStatic] public static uint glBoundBuffer;
+	[System.ThreadStatic] public static uint glCurrentProgram;
+
+	public static void glGenBuffers(int n, uint* buffers)
+	{
+		lock (glPrograms)
+			for (int i = 0; i < n; i++)
+			{
+				buffers[i] = glNextId++;
+				lock (glBuffers) glBuffers[buffers[i]] = 0;
+			}
+	}
+
+	public static void glDeleteBuffers(int n, uint* buffers)
+	{
+		lock (glBuffers)
+			for (int i = 0; i < n; i++)
+				glBuffers.Remove(buffers[i]);
+	}
+
+	/// <summary>
+	/// Target 0x8892 is GL_ARRAY_BUFFER.
+	/// </summary>
+	public static void glBindBuffer(uint target, uint buffer)
+	{
+		glBoundBuffer = buffer;
+	}
+
+	public static void glBufferData(uint target, long size, void* data, uint usage)
+	{
+		lock (glBuffers)
+			if (glBuffers.ContainsKey(glBoundBuffer))
+				glBuffers[glBoundBuffer] = size;
+	}
+
+	public static void glUseProgram(uint program)
+	{
+		glCurrentProgram = program;
+	}
+
+	public static long glBufferSize(uint buffer)
+	{
+		long size;
+		lock (glBuffers) return glBuffers.TryGetValue(buffer, out size) ? size : -1;
+	}
+}

@@ -960,6 +960,7 @@ namespace Gui {
             // toggleMenubarVisibilityToolStripMenuItem
             // 
             this.toggleMenubarVisibilityToolStripMenuItem.Name = "toggleMenubarVisibilityToolStripMenuItem";
+            this.toggleMenubarVisibilityToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.M | System.Windows.Forms.Keys.Alt)));
             this.toggleMenubarVisibilityToolStripMenuItem.Size = new System.Drawing.Size(454, 30);
             this.toggleMenubarVisibilityToolStripMenuItem.Text = "Toggle Menubar Visibility";
             this.toggleMenubarVisibilityToolStripMenuItem.Visible = false;

@@ -231,7 +231,7 @@ public partial class Form1 : Form
 
     private void toggleMenubarVisibilityToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        this.menuStrip1.Visible = false;
+        this.menuStrip1.Visible = !this.menuStrip1.Visible;
     }
 
     const uint WS_CAPTION       = 0x00C00000;

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
@@ -21,31 +22,142 @@ namespace Gui {
         // views (J2-J5)
         // ------------------------------------------------------------------------
 
+        /// <summary>
+        /// The Display tab acts on the selected view: its GL thread swaps the cursor class on the
+        /// next draw.
+        /// </summary>
         private void comboBoxCursor_SelectedIndexChanged(object sender, EventArgs e) {
+            if (comboBoxCursor.SelectedIndex < 0)
+                return;
+            pcvPanelSelected.cursorType = comboBoxCursor.SelectedIndex;
+            renderSelectedView();
         }
 
+        /// <summary>
+        /// While checked, every render of a view writes its frame as the next picture.
+        /// </summary>
         private void recordViewToolStripMenuItem_Click(object sender, EventArgs e) {
+            recordViewToolStripMenuItem.Checked = !recordViewToolStripMenuItem.Checked;
         }
 
+        /// <summary>
+        /// Shows the record folder's pictures by name in the active view; the last one stays until
+        /// the view renders again.
+        /// </summary>
         private void playbackARecordingToolStripMenuItem_Click(object sender, EventArgs e) {
+            string dir = settings.textBoxRecordDir.Text;
+            if (!Directory.Exists(dir))
+                return;
+            string[] files = Directory.GetFiles(dir, "*.png");
+            Array.Sort(files, StringComparer.Ordinal);
+            foreach (string file in files) {
+                Image old = pcvPanelActive.BackgroundImage;
+                using (Image image = Image.FromFile(file))
+                    pcvPanelActive.BackgroundImage = new Bitmap(image);
+                pcvPanelActive.BackgroundImageLayout = ImageLayout.Stretch;
+                if (old != null)
+                    old.Dispose();
+                pcvPanelActive.Refresh();
+                Module1.Sleep(40);
+            }
         }
 
+        /// <summary>
+        /// Renders the active view: its camera into the view block and matrices, the engine's point
+        /// frame, the GL thread's overlay, and a picture while Record view is on.
+        /// </summary>
         private void renderPCV(bool a, bool b, bool c, bool d) {
             if (!updateEnabled) return;
+            PcvPanel panel = pcvPanelActive;
+            DualBufferCamera cam = panel.camera;
+            ProjectionImageData* v = panel.rp.view;
+            float ratio = panel.rp.resamplingRatio > 0 ? panel.rp.resamplingRatio : 1;
+            v->iSize = cam.iSize = (int)(panel.ClientSize.Width * ratio);
+            v->jSize = cam.jSize = (int)(panel.ClientSize.Height * ratio);
+            for (int i = 0; i < 3; i++)
+                v->camPos[i] = cam.camPos[i];
+            for (int i = 0; i < 9; i++)
+                v->rotMatrix[i] = cam.rotMatrix[i];
+            // The eyes sit half the pupillary distance left and right of the camera.
+            double half = settings.pupillaryDistance_mm * 0.0005;
+            setViewMatrix(panel.rp.MvpLeft, cam, -half);
+            setViewMatrix(panel.rp.MvpRight, cam, half);
+            setViewportMatrix(panel.rp.ViewportLeft, v->iSize, v->jSize);
+            setViewportMatrix(panel.rp.ViewportRight, v->iSize, v->jSize);
+            panel.rp.showCursor = c;
+            panel.rp.DrawCallback = afterDraw;
+            panel.rp.camLocked = cameraLockedDraw;
+            if (panel.BackgroundImage != null) {
+                Image old = panel.BackgroundImage;
+                panel.BackgroundImage = null;
+                old.Dispose();
+            }
+            panel.rp.imageData = Module1.pcvRenderFrame((uint)v, v->iSize, v->jSize);
             renderOpenGL(OGL.kFocusDrawing);
+            if (recordViewToolStripMenuItem.Checked)
+                panel.writeFrame();
         }
 
         private void renderOpenGL(OGL request) {
             oglThreadActive.fireRequest((ThreadOpenGLMessage)request, new ThreadOpenGLParams());
         }
 
+        /// <summary>
+        /// After a layout change each shown view renders at its new size.
+        /// </summary>
         private void initMultiWindowAndOGL() {
+            PcvPanel active = pcvPanelActive;
+            setActivePanel(pcvPanel);
+            renderPCV(true, false, true, true);
+            if (!splitContainer1.Panel2Collapsed) {
+                setActivePanel(pcvPanel2);
+                renderPCV(true, false, true, true);
+            }
+            setActivePanel(active);
         }
 
+        /// <summary>
+        /// Renders the active view once at ratio times its size; the still stays until the next resize.
+        /// </summary>
         private void resampledRender(float ratio) {
+            pcvPanelActive.rp.resamplingRatio = ratio;
+            renderPCV(true, false, true, true);
+            pcvPanelActive.rp.resamplingRatio = 1;
+            hiresImageOnScreen = true;
         }
 
+        /// <summary>
+        /// The Display tab shows the selected view's cursor.
+        /// </summary>
         private void setTabsForSelectedView() {
+            if (comboBoxCursor.SelectedIndex != pcvPanelSelected.cursorType)
+                comboBoxCursor.SelectedIndex = pcvPanelSelected.cursorType;
+        }
+
+        /// <summary>
+        /// The view matrix (column by column) of the camera moved by shift metres along its x axis:
+        /// the rows are the camera axes, the columns of rotMatrix.
+        /// </summary>
+        private static void setViewMatrix(glm.detail.mat4* m, DualBufferCamera cam, double shift) {
+            for (int k = 0; k < 3; k++) {
+                double t = 0;
+                for (int j = 0; j < 3; j++) {
+                    m->value[j * 4 + k] = cam.rotMatrix[3 * j + k];
+                    t -= cam.rotMatrix[3 * j + k] * (cam.camPos[j] + shift * cam.rotMatrix[3 * j]);
+                }
+                m->value[12 + k] = t;
+                m->value[4 * k + 3] = 0;
+            }
+            m->value[15] = 1;
+        }
+
+        /// <summary>
+        /// Maps -1..1 to the pixels of a width x height frame.
+        /// </summary>
+        private static void setViewportMatrix(glm.detail.mat4* m, int width, int height) {
+            Module1.aix(m);
+            m->value[0] = m->value[12] = width / 2.0;
+            m->value[5] = m->value[13] = height / 2.0;
         }
 
         // ------------------------------------------------------------------------
