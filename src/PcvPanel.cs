@@ -23,6 +23,7 @@ public class PcvPanel : Panel
 	{
 		rp.view = (ProjectionImageData*)Module1.@new((ulong)sizeof(ProjectionImageData));
 		*rp.view = new ProjectionImageData();
+		BackColor = System.Drawing.Color.Black;
 		SetStyle(ControlStyles.Selectable, true);
 		TabStop = true;
 	}

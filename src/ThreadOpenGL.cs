@@ -156,9 +156,8 @@ public class ThreadOpenGL : IDisposable
     {
         ThreadOpenGL.t1.waitIdle();
         ThreadOpenGL.t2.waitIdle();
-        // A request that builds layer models starts a new master/slave handshake.
-        if (request == ThreadOpenGLMessage.InitCanvas || request == ThreadOpenGLMessage.update_vertices || request == ThreadOpenGLMessage.UpdateLocalFile)
-            ThreadOpenGL.t1.pcvPanel.vectorModelArray.initTesselation();
+        // Each request to both threads may build models, so it starts a new master/slave handshake.
+        ThreadOpenGL.t1.pcvPanel.vectorModelArray.initTesselation();
         ThreadOpenGL.t1.fireRequest(request, @params);
         ThreadOpenGL.t2.fireRequest(request, @params);
         if (request == ThreadOpenGLMessage.Setup || request >= ThreadOpenGLMessage.InitCanvas && (request <= ThreadOpenGLMessage.Printl || request == ThreadOpenGLMessage.Layer_effect))
