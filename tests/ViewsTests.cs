@@ -170,6 +170,11 @@ public unsafe class ViewsTests
 			Assert.True(split.Panel2Collapsed);
 			Harness.Click(f, "kViewToolStripMenuItem_Click");
 			Assert.False(split.Panel2Collapsed);
+			split.SplitterDistance = 500;
+			Harness.Call(f, "splitContainer1_SplitterMoved", split, new SplitterEventArgs(0, 0, 0, 0));
+			PcvPanel p2 = Harness.Get<PcvPanel>(f, "pcvPanel2");
+			Assert.Equal(p2.ClientSize.Width, p2.rp.view->iSize);
+			Assert.Equal(Harness.Get<PcvPanel>(f, "pcvPanel").ClientSize.Width, Harness.Get<PcvPanel>(f, "pcvPanel").rp.view->iSize);
 			Harness.Click(f, "toggleToolbarshiftescToolStripMenuItem_Click");
 			Assert.False(tabs.Visible);
 			Harness.Click(f, "toggleToolbarshiftescToolStripMenuItem_Click");
