@@ -14,11 +14,17 @@ public class PcvPanel : Panel
 	public bool isActive;
 	public string recordDir = "";
 	public int recordCounter;
+	/// <summary>
+	/// The Cursor combo's choice for this view; the GL thread keeps cursor of the matching class.
+	/// </summary>
+	public int cursorType;
+	public StereoCursor cursor;
 
 	public unsafe PcvPanel()
 	{
 		rp.view = (ProjectionImageData*)Module1.@new((ulong)sizeof(ProjectionImageData));
 		*rp.view = new ProjectionImageData();
+		BackColor = System.Drawing.Color.Black;
 		SetStyle(ControlStyles.Selectable, true);
 		TabStop = true;
 	}
@@ -31,5 +37,15 @@ public class PcvPanel : Panel
 	public void resetRecordCounter()
 	{
 		recordCounter = 0;
+	}
+
+	/// <summary>
+	/// Writes the last rendered frame as the next numbered picture of the record folder.
+	/// </summary>
+	public unsafe string writeFrame()
+	{
+		if (rp.imageData == null)
+			return null;
+		return HighResImage.writeImage(rp.imageData, rp.view->iSize, rp.view->jSize, recordDir, "frame" + (recordCounter++).ToString("D5") + ".png");
 	}
 }
