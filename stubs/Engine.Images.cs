@@ -1,11 +1,11 @@
-using System.Globalization;
-using System.IO;
-
 // Stand-in for the point-cloud engine's image missions: the cameras of an attached mission and
 // their adjustments, kept as the program hands them over.
 // A mission file is plain text, one camera a line (at most six, in camera id order), numbers
 // apart by spaces: heading roll pitch ppX ppY ppZ leverX leverY leverZ R0 A3 A5 P1 P2 (missing
 // ones are 0). A line that does not start with a number is no camera.
+using System.Globalization;
+using System.IO;
+
 public static unsafe partial class Module1
 {
 	public static bool imageListEnabled = true;

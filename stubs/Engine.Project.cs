@@ -1,13 +1,13 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Threading;
-
 // Stand-in for the point-cloud engine's projects, channels, classes, groups and point colouring.
 // A project file is the plain list of its point files, one path a line. Conversion and channel
 // creation run as a task on a worker thread with a progress figure and an interrupt; of each
 // point file it reads only the documented LAS header (point count, min/max x, y, z). Everything
 // else it keeps as the program hands it over.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+
 public static unsafe partial class Module1
 {
 	public static string projectFile = "";
