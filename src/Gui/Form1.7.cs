@@ -296,16 +296,147 @@ namespace Gui {
         // settings and sessions (J19-J20)
         // ------------------------------------------------------------------------
 
+        private const string sessionFilter = "Session files (*.session)|*.session|All files (*.*)|*.*";
+
         private void loadToolStripMenuItem_Click(object sender, EventArgs e) {
+            using (OpenFileDialog dialog = new OpenFileDialog()) {
+                dialog.Filter = sessionFilter;
+                dialog.FileName = settings.defaultSessionFile;
+                if (dialog.ShowDialog(this) == DialogResult.OK && loadSession(dialog.FileName)) {
+                    settings.defaultSessionFile = dialog.FileName;
+                    settings.save();
+                }
+            }
         }
 
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e) {
+            using (SaveFileDialog dialog = new SaveFileDialog()) {
+                dialog.Filter = sessionFilter;
+                dialog.FileName = settings.defaultSessionFile;
+                if (dialog.ShowDialog(this) == DialogResult.OK) {
+                    saveSession(dialog.FileName);
+                    settings.defaultSessionFile = dialog.FileName;
+                    settings.save();
+                }
+            }
         }
 
-        private void loadSession(string fileName) {
+        /// <summary>
+        /// Reads a session written by saveSession. The whole file is read before anything changes,
+        /// so a file that cannot be read only brings a message. The project is opened again when
+        /// it is another one; the shape layers replace the stored ones (the trajectory overlay,
+        /// layer 1, stays).
+        /// </summary>
+        private bool loadSession(string fileName) {
+            string project = projectFileName;
+            DigitizeMode mode = digitizeMode;
+            DualBufferCamera[] cameras = new DualBufferCamera[0];
+            AfterDraw[][] layers = new AfterDraw[refDraw.Length][];
+            try {
+                foreach (string line in File.ReadAllLines(fileName)) {
+                    string[] f = line.Split('\t');
+                    if (f[0] == "project") {
+                        project = f[1];
+                    }
+                    else if (f[0] == "digitizeMode") {
+                        mode = (DigitizeMode)Enum.Parse(typeof(DigitizeMode), f[1]);
+                    }
+                    else if (f[0] == "camera") {
+                        DualBufferCamera c = new DualBufferCamera();
+                        Array.Copy(sessionNumbers(f[1]), c.camPos, 3);
+                        Array.Copy(sessionNumbers(f[2]), c.rotMatrix, 9);
+                        c.matrixUpdateFromRotMatrix();
+                        Array.Resize(ref cameras, cameras.Length + 1);
+                        cameras[cameras.Length - 1] = c;
+                    }
+                    else if (f[0] == "shape") {
+                        int layer = int.Parse(f[1]);
+                        ShapeType type = (ShapeType)Enum.Parse(typeof(ShapeType), f[3]);
+                        AfterDraw shape = new AfterDraw(AfterDraw.getModeFromShapeType(type), f[2], type, 0);
+                        shape.color = uint.Parse(f[4]);
+                        shape.weight = uint.Parse(f[5]);
+                        shape.style = uint.Parse(f[6]);
+                        for (int i = 7; i < f.Length; i++) {
+                            double[] v = sessionNumbers(f[i]);
+                            Point3Dd point = new Point3Dd { x = v[0], y = v[1], z = v[2] };
+                            shape.addDigitizedPoint(&point, shape.color);
+                        }
+                        if (layer >= layers.Length) Array.Resize(ref layers, layer + 1);
+                        AfterDraw[] shapes = layers[layer] ?? new AfterDraw[0];
+                        Array.Resize(ref shapes, shapes.Length + 1);
+                        shapes[shapes.Length - 1] = shape;
+                        layers[layer] = shapes;
+                    }
+                }
+            }
+            catch (Exception ex) {
+                MessageBox.Show("Cannot load the session " + fileName + ":\n" + ex.Message, "Session",
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            if (project != projectFileName && File.Exists(project)) {
+                projectFileName = project;
+                ReloadTerraScanProjectStart(DataProps.kIntensityChannel);
+            }
+            if (cameras.Length == 2) {
+                pcvPanel.camera.setFrom(cameras[0]);
+                pcvPanel2.camera.setFrom(cameras[1]);
+            }
+            startShapeModify();
+            layers[1] = refDraw[1];
+            for (int i = 0; i < layers.Length; i++) {
+                if (i == 1) continue;
+                layers[i] = layers[i] ?? new AfterDraw[0];
+                ThreadOpenGLParams ps = new ThreadOpenGLParams { extraDraw = layers[i], showFill = i > 1, layerId = i };
+                ThreadOpenGL.fireRequests(ThreadOpenGLMessage.update_all_shape_vaos, ps);
+                ThreadOpenGL.fireRequests(ThreadOpenGLMessage.update_vertices, ps);
+            }
+            refDraw = layers;
+            numRef = refDraw.Length;
+            endShapeModify();
+            // The menu handlers set the mode, so its menu check and the shape being digitized follow.
+            switch (mode) {
+                case DigitizeMode.LINEWORK: chainToolStripMenuItem_Click(this, EventArgs.Empty); break;
+                case DigitizeMode.POLYGON: closedChainToolStripMenuItem_Click(this, EventArgs.Empty); break;
+                case DigitizeMode.PLANAR_POLYGON: openPolygonToolStripMenuItem_Click(this, EventArgs.Empty); break;
+                case DigitizeMode.FILLED_PLANAR_POLYGON: filledPolygonToolStripMenuItem1_Click(this, EventArgs.Empty); break;
+                default: singlePointToolStripMenuItem_Click(this, EventArgs.Empty); break;
+            }
+            renderPCV(true, false, true, true);
+            return true;
         }
 
+        /// <summary>
+        /// A session is a text file of tab-separated lines: the project file, the digitize mode, one
+        /// camera line a view (position, then the 3x3 rotation) and one line a stored shape (layer,
+        /// feature code, type, color, weight, style, then its points as "x y z").
+        /// </summary>
         private void saveSession(string fileName) {
+            using (StreamWriter w = new StreamWriter(fileName)) {
+                w.WriteLine("project\t" + projectFileName);
+                w.WriteLine("digitizeMode\t" + digitizeMode);
+                foreach (DualBufferCamera c in new DualBufferCamera[] { pcvPanel.camera, pcvPanel2.camera }) {
+                    w.WriteLine("camera\t" + sessionNumbers(c.camPos) + "\t" + sessionNumbers(c.rotMatrix));
+                }
+                for (int i = 0; i < refDraw.Length; i++) {
+                    if (i == 1 || refDraw[i] == null) continue;
+                    foreach (AfterDraw shape in refDraw[i]) {
+                        w.Write("shape\t" + i + "\t" + shape.featureCode + "\t" + shape.type + "\t" + shape.color + "\t" + shape.weight + "\t" + shape.style);
+                        foreach (Point3Dm p in shape.digiPoints) {
+                            if (p != null) w.Write("\t" + sessionNumbers(new double[] { p.x, p.y, p.z }));
+                        }
+                        w.WriteLine();
+                    }
+                }
+            }
+        }
+
+        private static string sessionNumbers(double[] values) {
+            return string.Join(" ", Array.ConvertAll(values, v => v.ToString("R", System.Globalization.CultureInfo.InvariantCulture)));
+        }
+
+        private static double[] sessionNumbers(string text) {
+            return Array.ConvertAll(text.Split(' '), v => double.Parse(v, System.Globalization.CultureInfo.InvariantCulture));
         }
 
         // ------------------------------------------------------------------------
@@ -420,18 +551,34 @@ namespace Gui {
         // ------------------------------------------------------------------------
 
         private void enableProgilingToolStripMenuItem_Click(object sender, EventArgs e) {
+            enableProgilingToolStripMenuItem.Checked = !enableProgilingToolStripMenuItem.Checked;
+            Module1.pcvEnableProfiling(enableProgilingToolStripMenuItem.Checked);
         }
 
         private void getTrianglesToolStripMenuItem_Click(object sender, EventArgs e) {
+            Module1.pcvGetTriangles();
         }
 
         private void interval5ToolStripMenuItem_Click(object sender, EventArgs e) {
+            setDebugInterval(5, interval5ToolStripMenuItem);
         }
 
         private void interval8ToolStripMenuItem1_Click(object sender, EventArgs e) {
+            setDebugInterval(8, interval8ToolStripMenuItem1);
         }
 
+        // The item's text is "Interval 12".
         private void interval10ToolStripMenuItem_Click(object sender, EventArgs e) {
+            setDebugInterval(12, interval10ToolStripMenuItem);
+        }
+
+        /// <summary>
+        /// Hands the interval to the engine and checks only the item that chose it.
+        /// </summary>
+        private void setDebugInterval(int interval, ToolStripMenuItem item) {
+            interval5ToolStripMenuItem.Checked = interval8ToolStripMenuItem1.Checked = interval10ToolStripMenuItem.Checked = false;
+            item.Checked = true;
+            Module1.pcvSetDebugInterval(interval);
         }
 
     }
