@@ -33,10 +33,12 @@ public static unsafe partial class Module1
 		}
 		if (telemetryWindow == null)
 		{
-			TextBox text = new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Vertical };
+			Label text = new Label { AutoSize = true, Padding = new Padding(6) };
+			Panel panel = new Panel { Dock = DockStyle.Fill, AutoScroll = true };
 			Timer timer = new Timer { Interval = 1000 };
-			telemetryWindow = new Form { Text = "Telemetry", ClientSize = new System.Drawing.Size(320, 360), ShowInTaskbar = false };
-			telemetryWindow.Controls.Add(text);
+			telemetryWindow = new Form { Text = "Telemetry", ClientSize = new System.Drawing.Size(300, 360), ShowInTaskbar = false };
+			panel.Controls.Add(text);
+			telemetryWindow.Controls.Add(panel);
 			timer.Tick += (s, e) => text.Text = telemetry();
 			telemetryWindow.FormClosed += (s, e) => { timer.Dispose(); telemetryWindow = null; telemetryShown = false; };
 			text.Text = telemetry();
@@ -47,14 +49,15 @@ public static unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// One "name = value" line for each plain value the stand-in keeps.
+	/// One "name = value" line for each plain value the engine stand-in keeps (not the GL
+	/// stand-in's gl* values nor the program's own window style rg).
 	/// </summary>
 	public static string telemetry()
 	{
 		StringBuilder s = new StringBuilder();
 		foreach (FieldInfo f in typeof(Module1).GetFields(BindingFlags.Public | BindingFlags.Static))
 		{
-			if (f.FieldType.IsPrimitive)
+			if (f.FieldType.IsPrimitive && !f.Name.StartsWith("gl") && f.Name != "rg")
 				s.AppendLine(f.Name + " = " + f.GetValue(null));
 		}
 		return s.ToString();

@@ -22,6 +22,7 @@ namespace Gui
 			Controls.Add(textBoxKeys);
 			Controls.Add(close);
 			CancelButton = close;
+			ActiveControl = close;
 			ClientSize = new System.Drawing.Size(560, 480);
 		}
 

@@ -27,7 +27,7 @@ namespace Gui
 			CancelButton = cancel;
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			MaximizeBox = MinimizeBox = ShowInTaskbar = false;
-			StartPosition = FormStartPosition.CenterParent;
+			StartPosition = FormStartPosition.CenterScreen;
 			ClientSize = new System.Drawing.Size(280, 90);
 		}
 
