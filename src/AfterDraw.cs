@@ -838,11 +838,27 @@ public unsafe partial class AfterDraw : IDisposable
         addDigitizedPointBuffer(&p, point.color);
     }
 
+    /// <summary>
+    /// View 1 looks across the section line (points 0 and 1) towards point 2, view 2 (if any)
+    /// looks down on it.
+    /// </summary>
     public unsafe void adjustCameraLock_parallelCS(ProjectionImageData* view1, ProjectionImageData* view2)
     {
+        double[] size = DualBufferCamera.crossSectionViews(digiPoints, view1, view2);
+        nominalScaleCS = (float)size[0];
+        dimension_m = size[1];
+        isCsZoomScaleSet = true;
     }
 
+    /// <summary>
+    /// View 1 looks down on the section with the line running left to right, view 2 (if any)
+    /// looks across it.
+    /// </summary>
     public unsafe void adjustCameraLock_horizontalCrossSection(ProjectionImageData* view1, ProjectionImageData* view2)
     {
+        double[] size = DualBufferCamera.crossSectionViews(digiPoints, view2, view1);
+        nominalScaleCS = (float)size[0];
+        dimension_m = size[1];
+        isCsZoomScaleSet = true;
     }
 }

@@ -813,4 +813,77 @@ public partial class DualBufferCamera
 		for (int r = 0; r < 3; r++)
 			outVec[r] = matrix[r * 3] * x + matrix[r * 3 + 1] * y + matrix[r * 3 + 2] * z;
 	}
+
+	/// <summary>
+	/// Takes a trajectory's rows (see trj) and starts at its second sample, detached.
+	/// </summary>
+	public void setTrajectory(double[,] rows, int index)
+	{
+		trj = rows;
+		trjCnt = rows.GetLength(0);
+		trjIndex = index;
+		poleIndex = trjCnt > 2 ? 1 : 0;
+		polePos = trj[poleIndex, 3];
+		trjAttached = false;
+	}
+
+	/// <summary>
+	/// Hands position and rotation to a view's projection data.
+	/// </summary>
+	public unsafe void toView(ProjectionImageData* view)
+	{
+		for (int i = 0; i < 3; i++) view->camPos[i] = camPos[i];
+		for (int i = 0; i < 9; i++) view->rotMatrix[i] = rotMatrix[i];
+	}
+
+	/// <summary>
+	/// Takes position and rotation back from a view's projection data.
+	/// </summary>
+	public unsafe void fromView(ProjectionImageData* view)
+	{
+		for (int i = 0; i < 3; i++) camPos[i] = view->camPos[i];
+		for (int i = 0; i < 9; i++) rotMatrix[i] = view->rotMatrix[i];
+		matrixUpdateFromRotMatrix();
+		cameraMovementType = CameraMovementType.MatrixUnknown;
+	}
+
+	/// <summary>
+	/// Points 0 and 1 give the section line, point 2 the side it is seen towards. side gets the
+	/// camera looking horizontally across the line at its middle, top the camera looking down on
+	/// it with the line running left to right; either may be null. Both stand back by the line's
+	/// horizontal length. Returns that length and the depth of point 2 from the line.
+	/// </summary>
+	public static unsafe double[] crossSectionViews(Point3Dm[] p, ProjectionImageData* side, ProjectionImageData* top)
+	{
+		double[] c = { (p[0].x + p[1].x) / 2, (p[0].y + p[1].y) / 2, (p[0].z + p[1].z) / 2 };
+		double[] u = { p[1].x - p[0].x, p[1].y - p[0].y, 0 };
+		double width = vecLength(u);
+		if (width == 0) u[0] = 1; else vecScale(u, 1 / width);
+		double[] n = { -u[1], u[0], 0 };
+		double depth = (p[2].x - c[0]) * n[0] + (p[2].y - c[1]) * n[1];
+		double dist = width > 0 ? width : 1;
+		double[] z = { 0, 0, 1 };
+		if (side != null)
+		{
+			// Looking along f towards point 2: right is f x z, back is -f.
+			double[] f = { depth < 0 ? -n[0] : n[0], depth < 0 ? -n[1] : n[1], 0 };
+			double[] right = new double[3];
+			vecProduct(right, f, z);
+			setView(side, c, right, z, new double[] { -f[0], -f[1], 0 }, dist);
+		}
+		if (top != null)
+			setView(top, c, u, n, z, dist);
+		return new double[] { width, Math.Abs(depth) };
+	}
+
+	static unsafe void setView(ProjectionImageData* view, double[] centre, double[] right, double[] up, double[] back, double dist)
+	{
+		double[][] rows = { right, up, back };
+		for (int i = 0; i < 3; i++)
+		{
+			view->camPos[i] = centre[i] + back[i] * dist;
+			for (int j = 0; j < 3; j++)
+				view->rotMatrix[i * 3 + j] = rows[i][j];
+		}
+	}
 }
