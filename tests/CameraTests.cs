@@ -266,6 +266,33 @@ public class CameraTests
 	}
 
 	[Fact]
+	public void RightClickOpensTheCursorMenuUnlessDoubledAndWheelDoubleClickFits()
+	{
+		using (Form1 f = Harness.NewForm())
+		{
+			PcvPanel p = Panel(f, "pcvPanel");
+			Timer menu = Harness.Get<Timer>(f, "contextMenuTimer");
+			MouseEventArgs right = new MouseEventArgs(MouseButtons.Right, 1, 50, 50, 0);
+			Harness.Call(f, "pcvPanel_MouseDown", p, right);
+			Harness.Call(f, "pcvPanel_MouseUp", p, right);
+			Assert.True(menu.Enabled);
+			Harness.Call(f, "pcvPanel_MouseDown", p, right);
+			Harness.Call(f, "pcvPanel_MouseDoubleClick", p, new MouseEventArgs(MouseButtons.Right, 2, 50, 50, 0));
+			Harness.Call(f, "pcvPanel_MouseUp", p, right);
+			Assert.False(menu.Enabled);
+
+			Module1.projectLoaded = true;
+			Module1.projectMin = new double[] { 0, 0, 0 };
+			Module1.projectMax = new double[] { 0, 0, 10 };
+			p.camera.trjAttached = true;
+			Harness.Call(f, "pcvPanel_MouseDoubleClick", p, new MouseEventArgs(MouseButtons.Middle, 2, 50, 50, 0));
+			Assert.False(p.camera.trjAttached);
+			AssertVec(new double[] { 0, 0, 15 }, p.camera.camPos);
+			Module1.projectLoaded = false;
+		}
+	}
+
+	[Fact]
 	public void MatrixHelpersAllowTheOutputToBeAnInput()
 	{
 		double[] a = new double[9], b = new double[9];
