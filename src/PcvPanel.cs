@@ -13,7 +13,10 @@ public class PcvPanel : Panel
 	public VectorModelArray modelArray = new VectorModelArray(); // imported models, apart from the shape layers
 	public bool isActive;
 	public string recordDir = "";
-	public int recordCounter;
+	/// <summary>
+	/// One numbering for both views, so that their pictures do not overwrite each other.
+	/// </summary>
+	public static int recordCounter;
 	/// <summary>
 	/// The Cursor combo's choice for this view; the GL thread keeps cursor of the matching class.
 	/// </summary>

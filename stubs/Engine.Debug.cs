@@ -39,6 +39,10 @@ public static unsafe partial class Module1
 			telemetryWindow = new Form { Text = "Telemetry", ClientSize = new System.Drawing.Size(300, 360), ShowInTaskbar = false };
 			panel.Controls.Add(text);
 			telemetryWindow.Controls.Add(panel);
+			Button close = new Button { Text = "Close", Dock = DockStyle.Bottom };
+			close.Click += (s, e) => telemetryWindow.Close();
+			telemetryWindow.Controls.Add(close);
+			telemetryWindow.CancelButton = close;
 			timer.Tick += (s, e) => text.Text = telemetry();
 			telemetryWindow.FormClosed += (s, e) => { timer.Dispose(); telemetryWindow = null; telemetryShown = false; };
 			text.Text = telemetry();

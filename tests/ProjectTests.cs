@@ -13,7 +13,7 @@ public class ProjectTests
 	/// <summary>
 	/// A LAS 1.2 file of header only: signature, header size, point count and min/max x, y, z.
 	/// </summary>
-	static string writeLas(string name, uint count, double[] min, double[] max)
+	internal static string writeLas(string name, uint count, double[] min, double[] max)
 	{
 		Directory.CreateDirectory(dir);
 		string path = Path.Combine(dir, name);
@@ -43,7 +43,7 @@ public class ProjectTests
 	/// <summary>
 	/// Polls the task's timer handler until the progress bar is gone.
 	/// </summary>
-	static void finishTask(Form1 f, string tick)
+	internal static void finishTask(Form1 f, string tick)
 	{
 		for (int i = 0; i < 500 && Harness.Get<ToolStripProgressBar>(f, "toolStripProgressBar1").Available; i++)
 		{

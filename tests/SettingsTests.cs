@@ -130,6 +130,29 @@ public class SettingsTests
 	}
 
 	[Fact]
+	public void ANonNumberKeepsTheDialogOpenAndSavesNothing()
+	{
+		string dir = tempDir();
+		using (Form1 form = newForm(dir))
+		{
+			string message = null;
+			withDialogs(() => Harness.Click(form, "settingsToolStripMenuItem_Click"), f =>
+			{
+				((Settings1)f).textBoxImageWidth.Text = "abc";
+				// Later, so that this tick ends before the message box opens.
+				f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.OK));
+			}, f =>
+			{
+				message = f.GetType().Name;
+				f.Close();
+			}, f => f.DialogResult = DialogResult.Cancel);
+			Assert.Contains("MessageBox", message);
+			Assert.False(form.IsDisposed);
+			Assert.False(File.Exists(Path.Combine(dir, "settings.txt")));
+		}
+	}
+
+	[Fact]
 	public void ScannerFrequencyIsKeptAndShownAgain()
 	{
 		using (Form1 form = newForm(tempDir()))
@@ -208,6 +231,30 @@ public class SettingsTests
 			Assert.Equal(DigitizeMode.chain, Harness.Get<DigitizeMode>(form, "digitizeMode"));
 			Assert.True(Harness.Get<ToolStripMenuItem>(form, "chainToolStripMenuItem").Checked);
 			Assert.False(Harness.Get<ToolStripMenuItem>(form, "singlePointToolStripMenuItem").Checked);
+		}
+	}
+
+	[Fact]
+	public void ASessionsCamerasWinOverFittingItsProjectAfterARestart()
+	{
+		string dir = tempDir();
+		string las = ProjectTests.writeLas("session.las", 10, new double[] { 0, 0, 0 }, new double[] { 100, 100, 10 });
+		string project = Path.Combine(dir, "session.prj");
+		File.WriteAllLines(project, new[] { las });
+		string session = Path.Combine(dir, "b.session");
+		double[] pos = { 12.5, 34.25, 56 };
+		using (Form1 form = newForm(dir))
+		{
+			Harness.Set(form, "projectFileName", project);
+			Array.Copy(pos, Harness.Get<PcvPanel>(form, "pcvPanel").camera.camPos, 3);
+			Harness.Call(form, "saveSession", session);
+		}
+		using (Form1 form = newForm(dir))
+		{
+			Harness.Call(form, "loadSession", session);
+			ProjectTests.finishTask(form, "timer1_Tick");
+			Assert.True(Module1.pcvIsProjectLoaded());
+			Assert.Equal(pos, Harness.Get<PcvPanel>(form, "pcvPanel").camera.camPos);
 		}
 	}
 

@@ -12,6 +12,7 @@ public unsafe class ViewsTests
 		string dir = Path.Combine(Path.GetTempPath(), "views" + Guid.NewGuid().ToString("N"), "record");
 		Harness.Get<Settings1>(f, "settings").textBoxRecordDir.Text = dir;
 		Harness.Get<PcvPanel>(f, "pcvPanel").setRecordDir(dir);
+		Harness.Get<PcvPanel>(f, "pcvPanel2").setRecordDir(dir);
 		Harness.Get<HighResImage>(f, "highResImage").setRecordDir(dir);
 		return dir;
 	}
@@ -99,19 +100,23 @@ public unsafe class ViewsTests
 		{
 			f.Show();
 			string dir = RecordDir(f);
+			Harness.Click(f, "recordResetToolStripMenuItem_Click");
 			Harness.Click(f, "takeASnapshotToolStripMenuItem_Click");
+			// The other view's snapshot takes the next number.
+			Harness.Call(f, "setActivePanel", Harness.Get<PcvPanel>(f, "pcvPanel2"));
 			Harness.Click(f, "takeASnapshotToolStripMenuItem_Click");
+			Harness.Call(f, "setActivePanel", Harness.Get<PcvPanel>(f, "pcvPanel"));
 			string[] files = Array.ConvertAll(Directory.GetFiles(dir), Path.GetFileName);
 			Array.Sort(files);
 			Assert.Equal(new[] { "frame00000.png", "frame00001.png" }, files);
 			PcvPanel p1 = Harness.Get<PcvPanel>(f, "pcvPanel");
 			Harness.Click(f, "recordResetToolStripMenuItem_Click");
 			Harness.Click(f, "takeASnapshotToolStripMenuItem_Click");
-			Assert.Equal(1, p1.recordCounter);
+			Assert.Equal(1, PcvPanel.recordCounter);
 			// Record view on: a snapshot adds nothing, each render adds a picture.
 			Harness.Click(f, "recordViewToolStripMenuItem_Click");
 			Harness.Click(f, "takeASnapshotToolStripMenuItem_Click");
-			Assert.Equal(1, p1.recordCounter);
+			Assert.Equal(1, PcvPanel.recordCounter);
 			Harness.Call(f, "renderPCV", true, false, true, true);
 			Harness.Call(f, "renderPCV", true, false, true, true);
 			Assert.Equal(3, Directory.GetFiles(dir).Length);

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -38,6 +39,16 @@ namespace Gui
 						buttonColor.BackColor = dialog.Color;
 				}
 			};
+		}
+
+		/// <summary>
+		/// Each time the dialog opens, the code is ready to be typed over.
+		/// </summary>
+		protected override void OnShown(EventArgs e)
+		{
+			base.OnShown(e);
+			textBoxCode.Focus();
+			textBoxCode.SelectAll();
 		}
 	}
 }

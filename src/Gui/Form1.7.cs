@@ -1174,14 +1174,28 @@ namespace Gui {
         /// <summary>
         /// Polls a project conversion; at its end the project's views, classes and channel come up.
         /// </summary>
+        /// <summary>
+        /// The cameras of a session whose project is still loading.
+        /// </summary>
+        private DualBufferCamera[] sessionCameras;
+
         private void timer1_Tick(object sender, EventArgs e) {
             if (!taskEnded(timer1)) return;
+            DualBufferCamera[] cameras = sessionCameras;
+            sessionCameras = null;
             if (!Module1.pcvIsProjectLoaded()) return;
             initClassDialogs();
             startSetChannel(buildChannel);
             showElevation(trackBarStartElevation, textBoxStartElevation);
             showElevation(trackBarElevationEnd, textBoxEndElevation);
-            fitView(false);
+            // A session's own cameras win over fitting the views to the project.
+            if (cameras != null) {
+                pcvPanel.camera.setFrom(cameras[0]);
+                pcvPanel2.camera.setFrom(cameras[1]);
+            }
+            else {
+                fitView(true);
+            }
             renderPCV(true, false, true, true);
         }
 
@@ -1284,6 +1298,9 @@ namespace Gui {
             ClassificationMask256 visible;
             classificationMask.getMask(&visible);
             Module1.pcvSetClassificationMasks(&visible, null);
+            ClassificationMask256 snap;
+            Module1.pcvGetClassificationMasks(&visible, &snap);
+            classificationWithGroups.setMasks(&visible, &snap);
             renderPCV(true, false, true, true);
         }
 
@@ -1543,6 +1560,7 @@ namespace Gui {
             }
             if (project != projectFileName && File.Exists(project)) {
                 projectFileName = project;
+                sessionCameras = cameras.Length == 2 ? cameras : null;
                 ReloadTerraScanProjectStart(DataProps.kIntensityChannel);
             }
             if (cameras.Length == 2) {

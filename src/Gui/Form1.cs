@@ -32,7 +32,7 @@ namespace Gui {
       private AfterDraw[][] refDraw;
       private int numRef;
       private AfterDraw afterDraw;
-      private DigitizeMode digitizeMode = DigitizeMode.POINT;
+      private DigitizeMode digitizeMode = DigitizeMode.chain;
       private static AfterDraw cameraLockedDraw;
 
       private ClassificationMask classificationMask;
@@ -108,6 +108,12 @@ namespace Gui {
          pcvPanel.setRecordDir(settings.textBoxRecordDir.Text);
          pcvPanel2.setRecordDir(settings.textBoxRecordDir.Text);
          highResImage.setRecordDir(settings.textBoxRecordDir.Text);
+         AfterDraw.unit = settings.textBoxUnits.Text;
+         AfterDraw.angleType = settings.comboBoxAngleUnits.SelectedIndex == 0 ? AngleType.Deg : AngleType.Rad;
+         Module1.pcvSetRgbInputWidth((uint)settings.rgbBitWidth);
+         // The image items wait for a mission.
+         imageSelectionModeToolStripMenuItem.Enabled = false;
+         assignImageToSelectionToolStripMenuItem.Enabled = false;
 
          ThreadOpenGL.Initialize(oglThread, oglThread2, refDraw);
          setSelectedPanel(pcvPanel);

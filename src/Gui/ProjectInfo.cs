@@ -17,7 +17,12 @@ namespace Gui
 			textBoxInfo.Multiline = true;
 			textBoxInfo.ReadOnly = true;
 			textBoxInfo.Dock = DockStyle.Fill;
+			textBoxInfo.TabStop = false;
 			Controls.Add(textBoxInfo);
+			Button close = new Button { Text = "Close", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
+			close.Click += (s, e) => Close();
+			Controls.Add(close);
+			CancelButton = close;
 			double* min = stackalloc double[3];
 			double* max = stackalloc double[3];
 			if (!Module1.pcvGetProjectBounds(min, max))

@@ -79,10 +79,27 @@ namespace Gui
 			table.Controls.Add(control);
 		}
 
+		/// <summary>
+		/// OK keeps the dialog open while a number box holds no whole number, so that no such value
+		/// is saved.
+		/// </summary>
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
 			if (DialogResult == DialogResult.OK)
+			{
+				long n;
+				foreach (TextBox box in new TextBox[] { textBoxImageWidth, textBoxImageHeight, textBoxGPUMemoryAllocation, textBoxGpuImageMem, textBoxCPUMemoryLimit })
+				{
+					if (!long.TryParse(box.Text, out n))
+					{
+						MessageBox.Show(this, "Please enter a whole number.", Text);
+						box.Focus();
+						e.Cancel = true;
+						return;
+					}
+				}
 				rgbBitWidth = int.Parse(comboBoxRgbBits.SelectedItem.ToString());
+			}
 			base.OnFormClosing(e);
 		}
 
