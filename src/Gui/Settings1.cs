@@ -57,15 +57,8 @@ namespace Gui
 			addRow(table, "Units", textBoxUnits);
 			addRow(table, "Angle units", comboBoxAngleUnits);
 			addRow(table, "", checkBoxDynamicCS);
-			Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
-			Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
-			FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 40 };
-			buttons.Controls.Add(cancel);
-			buttons.Controls.Add(ok);
 			Controls.Add(table);
-			Controls.Add(buttons);
-			AcceptButton = ok;
-			CancelButton = cancel;
+			ClassificationMask.addOkCancel(this);
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			MaximizeBox = MinimizeBox = ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterParent;
