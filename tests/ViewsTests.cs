@@ -222,4 +222,66 @@ public unsafe class ViewsTests
 			Assert.Equal(3, p1.cursorType);
 		}
 	}
+
+	[Fact]
+	public void BothViewsDropTheClearedShapeBeingDigitized()
+	{
+		using (Form1 f = Harness.NewForm())
+		{
+			PcvPanel p2 = Harness.Get<PcvPanel>(f, "pcvPanel2");
+			AfterDraw shape = Harness.Get<AfterDraw>(f, "afterDraw");
+			Point3Dd p = new Point3Dd { x = 1, y = 2, z = 3 };
+			shape.addDigitizedPoint(&p, 0);
+			Harness.Click(f, "pcvPanel2_MouseEnter");
+			Harness.Click(f, "pcvPanel_MouseEnter");
+			Harness.Click(f, "allToolStripMenuItem_Click");
+			Harness.Call(f, "pcvPanel2_Paint", p2, null);
+			ThreadOpenGL.waitIdleAll();
+			ActiveShape active = Harness.Get<ActiveShape>(Harness.Get<ThreadOpenGL>(f, "oglThread2"), "activeShape");
+			Assert.Equal(0, active.vertex_cnt);
+		}
+	}
+
+	[Fact]
+	public void AClickSelectsTheViewThatChannelsAndCursorActOn()
+	{
+		using (Form1 f = Harness.NewForm())
+		{
+			PcvPanel p1 = Harness.Get<PcvPanel>(f, "pcvPanel");
+			PcvPanel p2 = Harness.Get<PcvPanel>(f, "pcvPanel2");
+			Module1.viewChannel[0] = Module1.viewChannel[1] = DataProps.kIntensityChannel;
+			Harness.Call(f, "pcvPanel_MouseDown", p2, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+			Harness.Click(f, "rGBToolStripMenuItem_Click");
+			Harness.Get<ComboBox>(f, "comboBoxCursor").SelectedIndex = 3;
+			Assert.Equal(new[] { DataProps.kIntensityChannel, DataProps.kRgbChannel }, Module1.viewChannel);
+			Assert.Equal(new[] { 0, 3 }, new[] { p1.cursorType, p2.cursorType });
+		}
+	}
+
+	[Fact]
+	public void ACrossSectionStaysLockedInTheViewItWasDefinedIn()
+	{
+		using (Form1 f = Harness.NewForm())
+		{
+			f.Show();
+			PcvPanel p1 = Harness.Get<PcvPanel>(f, "pcvPanel");
+			PcvPanel p2 = Harness.Get<PcvPanel>(f, "pcvPanel2");
+			Harness.Click(f, "pcvPanel2_MouseEnter");
+			AfterDraw shape = Harness.Get<AfterDraw>(f, "afterDraw");
+			double[] xyz = { 0, 0, 10, 20, 0, 10, 10, 5, 10 };
+			for (int i = 0; i < xyz.Length; i += 3)
+			{
+				Point3Dd p = new Point3Dd { x = xyz[i], y = xyz[i + 1], z = xyz[i + 2] };
+				shape.addDigitizedPoint(&p, 0);
+			}
+			Harness.Click(f, "defineCrossSectionToolStripMenuItem_Click");
+			double[] locked = (double[])p2.camera.rotMatrix.Clone();
+			Harness.Click(f, "pcvPanel_MouseEnter");
+			Harness.Call(f, "pcvPanel_MouseDown", p2, new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
+			Harness.Call(f, "pcvPanel_MouseMove", p2, new MouseEventArgs(MouseButtons.Left, 0, 140, 100, 0));
+			Harness.Call(f, "pcvPanel_MouseUp", p2, new MouseEventArgs(MouseButtons.Left, 1, 140, 100, 0));
+			Assert.Null(p1.rp.camLocked);
+			Assert.Equal(locked, p2.camera.rotMatrix);
+		}
+	}
 }

@@ -85,8 +85,8 @@ namespace Gui {
             setViewportMatrix(panel.rp.ViewportLeft, v->iSize, v->jSize);
             setViewportMatrix(panel.rp.ViewportRight, v->iSize, v->jSize);
             panel.rp.showCursor = c;
-            panel.rp.DrawCallback = afterDraw;
-            panel.rp.camLocked = cameraLockedDraw;
+            // Both views show the one shape being digitized; a cross section stays on its own view.
+            pcvPanel.rp.DrawCallback = pcvPanel2.rp.DrawCallback = afterDraw;
             if (panel.BackgroundImage != null) {
                 Image old = panel.BackgroundImage;
                 panel.BackgroundImage = null;
@@ -586,6 +586,7 @@ namespace Gui {
         private void pcvPanel_MouseDown(object sender, MouseEventArgs e) {
             PcvPanel panel = (PcvPanel)sender;
             panel.Focus();
+            setSelectedPanel(panel);
             mouseLocked = mouseDownAt = panel.PointToScreen(e.Location);
             mouseDragged = false;
             if (e.Button == MouseButtons.Left) {
@@ -1336,7 +1337,7 @@ namespace Gui {
                 ToolStripMenuItem item = channelsMenuItem.DropDownItems[i] as ToolStripMenuItem;
                 if (item != null) item.Checked = channelMenuIds[k++] == channelId;
             }
-            renderPCV(true, false, true, true);
+            renderSelectedView();
         }
 
         private void createChannel(uint channelId) {
