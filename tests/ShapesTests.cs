@@ -180,6 +180,41 @@ public unsafe class ShapesTests
 	}
 
 	[Fact]
+	public void SinglePointModeStoresEachClickAsAShape()
+	{
+		using (Form1 f = Harness.NewForm())
+		{
+			lookDown(f, 0, 0, 100);
+			Harness.Click(f, "singlePointToolStripMenuItem_Click");
+			for (int i = 0; i < 3; i++)
+				clickAt(f, 200 + 10 * i, 150);
+			Assert.Empty(active(f).digiPoints);
+			AfterDraw[] layer = layers(f)[layers(f).Length - 1];
+			Assert.Equal(3, layer.Length);
+			Assert.All(layer, s => Assert.Single(s.digiPoints));
+		}
+	}
+
+	[Fact]
+	public void AnAngleLabelSitsAtItsVertex()
+	{
+		using (Form1 f = Harness.NewForm())
+		{
+			lookDown(f, 0, 0, 100);
+			clickCenter(f);
+			lookDown(f, 3, 4, 100);
+			clickCenter(f);
+			lookDown(f, 3, 4, 5);
+			clickCenter(f);
+			withAttributes(f, "angleToolStripMenuItem_Click", "angle", true);
+			ThreadOpenGL.waitIdleAll();
+			int layer = layers(f).Length - 1;
+			Point3Dd label = Harness.Get<PcvPanel>(f, "pcvPanel").vectorModelArray.models[layer].shapeMeasurementInfo[0]->labelPoint;
+			Assert.Equal(new[] { 3.0, 4.0, 10.0 }, new[] { label.x, label.y, label.z });
+		}
+	}
+
+	[Fact]
 	public void ClosedLineStringStoresAPolygonLayerAndClearAllDropsTheLayers()
 	{
 		using (Form1 f = Harness.NewForm())

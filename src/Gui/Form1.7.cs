@@ -780,6 +780,10 @@ namespace Gui {
                     glm.detail.q labelPoint;
                     tesselator.measurePoints = shape.digiPoints;
                     shape.measurement = tesselator.calcMeasurement(&labelPoint, shape.type);
+                    // The label goes where the measurement puts it (an angle's at its vertex).
+                    shape.center.x = labelPoint.x;
+                    shape.center.y = labelPoint.y;
+                    shape.center.z = labelPoint.z;
                 }
             }
             startShapeModify();
@@ -889,6 +893,13 @@ namespace Gui {
             }
             afterDraw.undoStart();
             pointCoordinatesLabel.Text = string.Format("{0:0.000} {1:0.000} {2:0.000}", snap.point.x, snap.point.y, snap.point.z);
+            // In Single Point mode each click is a shape of its own, stored before the next starts.
+            if (afterDraw.isSingleShot()) {
+                startShapeModify();
+                addReferenceLayer(new AfterDraw[] { afterDraw });
+                endShapeModify();
+                newAfterDraw();
+            }
             renderPCV(true, false, true, true);
         }
 
