@@ -85,7 +85,8 @@ public class ThreadOpenGL : IDisposable
                     this.pcvPanel.modelArray.oglProgram = Module1.glCreateProgram();
                     this.pcvPanel.vectorModelArray.init(isMaster);
                     this.pcvPanel.vectorModelArray.oglProgram = Module1.glCreateProgram();
-                    // Lines and fills show until the Display tab's combos choose otherwise.
+                    // Lines and fills show, the shape layers' until the Display tab's combos choose otherwise.
+                    this.pcvPanel.modelArray.showBorder = this.pcvPanel.modelArray.showFill = true;
                     this.pcvPanel.vectorModelArray.showBorder = this.pcvPanel.vectorModelArray.showFill = true;
                     this.activeShape = new ActiveShape();
                     this.activeShape.init(false);
@@ -116,13 +117,14 @@ public class ThreadOpenGL : IDisposable
     private ActiveShape activeShape;
 
     /// <summary>
-    /// Draws the view's overlay: the shape layers, the shape being digitized (rp.DrawCallback) and,
-    /// in the active view, the cursor of the class the panel asks for.
+    /// Draws the view's overlay: the shape layers, the imported models, the shape being digitized
+    /// (rp.DrawCallback) and, in the active view, the cursor of the class the panel asks for.
     /// </summary>
     private unsafe void draw()
     {
         RenderingParams rp = this.pcvPanel.rp;
         this.pcvPanel.vectorModelArray.draw();
+        this.pcvPanel.modelArray.draw();
         this.activeShape.update(rp.DrawCallback);
         this.activeShape.draw();
         StereoCursor cursor = this.pcvPanel.cursor;

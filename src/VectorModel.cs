@@ -30,7 +30,8 @@ public class VectorModel
 	/// </summary>
 	public unsafe Int32* elementMode;
 	/// <summary>
-	/// Vertices are whole units of uor metres from origin, the model's first point.
+	/// Vertices are whole units of uor metres from origin, the model's first point (for an imported
+	/// model the project's corner while a project is open).
 	/// </summary>
 	public double[] origin = new double[3];
 	public const double uor = 0.001;
@@ -100,6 +101,7 @@ public class VectorModel
 		color_data = (UInt32*)Module1.@new((ulong)vertex_cnt * 4);
 		elementStartOffset = (Int32*)Module1.@new((ulong)triangleCnt * 4);
 		elementVertexCount = (Int32*)Module1.@new((ulong)triangleCnt * 4);
+		elementMode = (Int32*)Module1.@new((ulong)triangleCnt * 4);
 		for (int i = 0; i < vertex_cnt; i++)
 		{
 			for (int k = 0; k < 3; k++)
@@ -119,6 +121,7 @@ public class VectorModel
 		{
 			elementStartOffset[i] = i * 3;
 			elementVertexCount[i] = 3;
+			elementMode[i] = 4;
 		}
 		tesselator = new Tesselator();
 		tesselator.initForTriangles(vertex_data, elementStartOffset, elementVertexCount, color_data, triangleCnt);

@@ -84,6 +84,35 @@ public class ModelsTests
 	}
 
 	[Fact]
+	public unsafe void ImportedModelsDrawInBothViewsFromTheirFirstPoint()
+	{
+		using (Form1 f = Harness.NewForm())
+		{
+			string file = Path.Combine(Dir(), "far.obj");
+			File.WriteAllText(file, "v 500000.5 6700000 10\nv 500001.5 6700000 10\nv 500000.5 6700002 10.25\nf 1 2 3\n");
+			Func<string, int> render = p =>
+			{
+				Harness.Call(f, "setActivePanel", Harness.Get<PcvPanel>(f, p));
+				ThreadOpenGL.waitIdleAll();
+				int before = Module1.glDrawCalls;
+				Harness.Call(f, "renderPCV", true, false, true, true);
+				Assert.Equal(0, Harness.Get<ThreadOpenGL>(f, "oglThreadActive").waitIdle());
+				return Module1.glDrawCalls - before;
+			};
+			int[] draws = { render("pcvPanel"), render("pcvPanel2") };
+			Harness.Call(f, "importObj", file);
+			Assert.Equal(draws[0] + 1, render("pcvPanel"));
+			Assert.Equal(draws[1] + 1, render("pcvPanel2"));
+			VectorModel m = Assert.Single(Models(f, "pcvPanel2").models);
+			Assert.Equal(new double[] { 500000.5, 6700000, 10 }, m.origin);
+			int[] v = new int[9];
+			for (int i = 0; i < 9; i++)
+				v[i] = m.vertex_data[i];
+			Assert.Equal(new[] { 0, 0, 0, 1000, 0, 0, 0, 2000, 250 }, v);
+		}
+	}
+
+	[Fact]
 	public void SurfaceAddsAModelAndABadPointNumberAddsNone()
 	{
 		using (Form1 f = Harness.NewForm())

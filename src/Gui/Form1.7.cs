@@ -1967,17 +1967,18 @@ namespace Gui {
         }
 
         /// <summary>
-        /// Points in millimetres from the project's lowest corner (from 0 without a project), three
-        /// ints each, on the unmanaged heap.
+        /// Points in millimetres from origin, three ints each, on the unmanaged heap. As for the shape
+        /// layers, origin becomes the project's lowest corner, or the first point without a project.
         /// </summary>
-        private static int* toModelUnits(System.Collections.Generic.List<double> xyz) {
+        private static int* toModelUnits(System.Collections.Generic.List<double> xyz, double[] origin) {
             double* min = stackalloc double[3];
             double* max = stackalloc double[3];
-            if (!Module1.pcvGetProjectBounds(min, max))
-                min[0] = min[1] = min[2] = 0;
+            bool project = Module1.pcvGetProjectBounds(min, max);
+            for (int k = 0; k < 3; k++)
+                origin[k] = project ? min[k] : xyz[k];
             int* p = (int*)Module1.@new((ulong)xyz.Count * 4);
             for (int i = 0; i < xyz.Count; i++)
-                p[i] = (int)Math.Round((xyz[i] - min[i % 3]) * 1000);
+                p[i] = (int)Math.Round((xyz[i] - origin[i % 3]) * 1000);
             return p;
         }
 
@@ -1999,7 +2000,8 @@ namespace Gui {
             ThreadOpenGLParams tp = new ThreadOpenGLParams();
             tp.modelPointCnt = pointCnt;
             tp.modelTriangleCnt = tris.Count / 3;
-            tp.modelPoints = (IntPtr)toModelUnits(pts);
+            double[] origin = new double[3];
+            tp.modelPoints = (IntPtr)toModelUnits(pts, origin);
             tp.modelTriangles = System.Runtime.InteropServices.Marshal.AllocHGlobal(tris.Count * 4);
             System.Runtime.InteropServices.Marshal.Copy(tris.ToArray(), 0, tp.modelTriangles, tris.Count);
             if (uvs.Count > 0) {
@@ -2016,6 +2018,8 @@ namespace Gui {
             pcvPanel.modelArray.initTesselation();
             VectorModelArray.master = pcvPanel.modelArray;
             ThreadOpenGL.fireRequests(ThreadOpenGLMessage.UpdateModels, tp);
+            // The second view's model shares the origin array of the first's.
+            Array.Copy(origin, pcvPanel.modelArray.models[tp.layerId].origin, 3);
             VectorModelArray.master = pcvPanel.vectorModelArray;
             if (texture != null)
                 texture.Dispose();
@@ -2075,7 +2079,7 @@ namespace Gui {
             tetraModel = new TetraShapeArray();
             tetraModel.init(true);
             tetraModel.initTesselation();
-            tetraModel.load(corners.Count / 12, toModelUnits(corners));
+            tetraModel.load(corners.Count / 12, toModelUnits(corners, new double[3]));
             tetraModel2 = new TetraShapeArray();
             tetraModel2.init(false);
             tetraModel2.load(corners.Count / 12, null);
