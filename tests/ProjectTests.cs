@@ -193,6 +193,28 @@ public class ProjectTests
 	}
 
 	[Fact]
+	public void CancelBringsTheClassDialogsBackToTheMasksInForce()
+	{
+		using (Form1 f = Harness.NewForm())
+		{
+			loadProject(f);
+			Harness.WithDialog(() => Harness.Click(f, "toolStripMenuItemClassificationMask_Click"), d =>
+			{
+				((ClassificationMask)d).checkedListBoxClasses.SetItemChecked(1, false);
+				d.DialogResult = DialogResult.Cancel;
+			});
+			Harness.WithDialog(() => Harness.Click(f, "classificationVisibilityUpdateToolStripMenuItem_Click"), d =>
+			{
+				((ClassificationWithGroups)d).checkedListBoxClassesVisible.SetItemChecked(2, false);
+				d.DialogResult = DialogResult.Cancel;
+			});
+			Assert.True(bit(Module1.visibleMask, 2) && bit(Module1.visibleMask, 5));
+			Assert.True(Harness.Get<ClassificationMask>(f, "classificationMask").checkedListBoxClasses.GetItemChecked(1));
+			Assert.True(Harness.Get<ClassificationWithGroups>(f, "classificationWithGroups").checkedListBoxClassesVisible.GetItemChecked(2));
+		}
+	}
+
+	[Fact]
 	public void SelectedPointsGetTheChosenClassUntilCommittedAndClearLeavesNoSelection()
 	{
 		using (Form1 f = Harness.NewForm())

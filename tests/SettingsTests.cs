@@ -307,4 +307,53 @@ public class SettingsTests
 			Assert.True(warned);
 		}
 	}
+
+	[Fact]
+	public void AFileWithoutSessionLinesChangesNothing()
+	{
+		string dir = tempDir();
+		using (Form1 form = newForm(dir))
+		{
+			string file = Path.Combine(dir, "notes.txt");
+			File.WriteAllText(file, "shopping list\nmilk\n");
+			AfterDraw[][] layers = Harness.Get<AfterDraw[][]>(form, "refDraw");
+			bool warned = false;
+			Harness.WithDialog(() => Harness.Call(form, "loadSession", file), f =>
+			{
+				warned = true;
+				f.Close();
+			});
+			Assert.True(warned);
+			Assert.Same(layers, Harness.Get<AfterDraw[][]>(form, "refDraw"));
+		}
+	}
+
+	[Fact]
+	public void SavedSliderCpuLimitAndDynamicCsComeBackAtStart()
+	{
+		string dir = tempDir();
+		Settings1 saved = new Settings1(dir, false);
+		saved.pupillaryDistance_mm = 74;
+		saved.labelScaling = 50;
+		saved.textBoxCPUMemoryLimit.Text = "3072";
+		saved.checkBoxDynamicCS.Checked = true;
+		saved.save();
+		Module1.pcvSetCpuMemoryUsageLimit(0);
+		string exeDir = Path.GetDirectoryName(Application.ExecutablePath);
+		File.Copy(Path.Combine(dir, "settings.txt"), Path.Combine(exeDir, "settings.txt"), true);
+		try
+		{
+			using (Form1 form = Harness.NewForm())
+			{
+				Assert.Equal(74, Harness.Get<TrackBar>(form, "trackBarIPD").Value);
+				Assert.Equal(50, Harness.Get<TrackBar>(form, "trackBarLabelSize").Value);
+				Assert.Equal(3072UL, Module1.cpuMemoryUsageLimit);
+				Assert.True(Harness.Get<ToolStripMenuItem>(form, "dynamicCSToolStripMenuItem").Checked);
+			}
+		}
+		finally
+		{
+			File.Delete(Path.Combine(exeDir, "settings.txt"));
+		}
+	}
 }

@@ -1245,9 +1245,15 @@ namespace Gui {
         }
 
         private void classificationVisibilityUpdateToolStripMenuItem_Click(object sender, EventArgs e) {
-            if (classificationWithGroups == null || classificationWithGroups.ShowDialog(this) != DialogResult.OK) return;
-            classificationWithGroups.validateSnappable();
+            if (classificationWithGroups == null) return;
             ClassificationMask256 visible, snap;
+            if (classificationWithGroups.ShowDialog(this) != DialogResult.OK) {
+                // Cancel: the dialog goes back to the masks in force.
+                Module1.pcvGetClassificationMasks(&visible, &snap);
+                classificationWithGroups.setMasks(&visible, &snap);
+                return;
+            }
+            classificationWithGroups.validateSnappable();
             classificationWithGroups.getMasks(&visible, &snap);
             Module1.pcvSetClassificationMasks(&visible, &snap);
             classificationMask.setMask(&visible);
@@ -1306,11 +1312,15 @@ namespace Gui {
             activeProcessingTaskId = ActiveProcessingTaskId.kClassificationMask;
             DialogResult result = classificationMask.ShowDialog(this);
             activeProcessingTaskId = ActiveProcessingTaskId.kNone;
-            if (result != DialogResult.OK) return;
-            ClassificationMask256 visible;
+            ClassificationMask256 visible, snap;
+            if (result != DialogResult.OK) {
+                // Cancel: the dialog goes back to the masks in force.
+                Module1.pcvGetClassificationMasks(&visible, &snap);
+                classificationMask.setMask(&visible);
+                return;
+            }
             classificationMask.getMask(&visible);
             Module1.pcvSetClassificationMasks(&visible, null);
-            ClassificationMask256 snap;
             Module1.pcvGetClassificationMasks(&visible, &snap);
             classificationWithGroups.setMasks(&visible, &snap);
             renderPCV(true, false, true, true);
@@ -1529,7 +1539,10 @@ namespace Gui {
             DualBufferCamera[] cameras = new DualBufferCamera[0];
             AfterDraw[][] layers = new AfterDraw[refDraw.Length][];
             try {
-                foreach (string line in File.ReadAllLines(fileName)) {
+                string[] lines = File.ReadAllLines(fileName);
+                if (!Array.Exists(lines, l => System.Text.RegularExpressions.Regex.IsMatch(l, "^(project|digitizeMode|camera|shape)\t")))
+                    throw new FormatException("The file holds no session lines.");
+                foreach (string line in lines) {
                     string[] f = line.Split('\t');
                     if (f[0] == "project") {
                         project = f[1];

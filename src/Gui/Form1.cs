@@ -118,6 +118,13 @@ namespace Gui {
          ThreadOpenGL.Initialize(oglThread, oglThread2, refDraw);
          setSelectedPanel(pcvPanel);
          updateEnabled = true;
+         // The saved values that Settings' OK applies come back at start.
+         Module1.pcvSetCpuMemoryUsageLimit((UInt64)Convert.ToInt64(settings.textBoxCPUMemoryLimit.Text));
+         dynamicCSToolStripMenuItem.Checked = settings.checkBoxDynamicCS.Checked;
+         trackBarIPD.Value = settings.pupillaryDistance_mm;
+         trackBarIPD_Scroll(this, EventArgs.Empty);
+         trackBarLabelSize.Value = settings.labelScaling;
+         trackBarLabelSize_Scroll(this, EventArgs.Empty);
       }
 
       /// <summary>
