@@ -8,6 +8,7 @@ public partial class DualBufferCamera
 	public CameraMovementType cameraMovementType = CameraMovementType.MatrixUnknown;
 
 	public double[] camPos;
+	// World to camera: its rows are the camera's right, up and back axes (camX, camY, camZ hold its columns).
 	public double[] rotMatrix;
 	public double[] deltaRotMatrix;
 	public double[] lockedRotMatrix;

@@ -16,7 +16,7 @@ public class PointExport
 	public static unsafe void writePosition(string dir, double[] camPos, double[] rotMatrix, int trjIndex, int poleIndex, double polePos)
 	{
 		double h, p, r;
-		Utility.getEulerAngles(&h, &p, &r, rotMatrix[0], rotMatrix[3], rotMatrix[6], rotMatrix[7], rotMatrix[8]);
+		Utility.getEulerAngles(&h, &p, &r, rotMatrix[0], rotMatrix[1], rotMatrix[2], rotMatrix[5], rotMatrix[8]);
 		double deg = 180 / Math.PI;
 		Directory.CreateDirectory(dir);
 		string name = Path.Combine(dir, "position_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff", CultureInfo.InvariantCulture) + ".txt");

@@ -1,8 +1,9 @@
 // Stand-in for the point-cloud engine's snap and projection (pcvSnapMouse, pcvProjectPoint). With
 // no points to search, the point under the cursor is where the cursor's ray from the view's camera
 // meets the loaded project's bounding box, or else the level of the box's bottom. A view looks
-// along -camZ with camX to the right and camY up (the columns of rotMatrix), 90 degrees wide; a
-// pixel's ray goes through its centre.
+// along minus the third row of rotMatrix with the first row to the right and the second up (the
+// rows are the camera's axes, as DualBufferCamera sets them), 90 degrees wide; a pixel's ray goes
+// through its centre.
 public static unsafe partial class Module1
 {
 	/// <summary>
@@ -17,7 +18,7 @@ public static unsafe partial class Module1
 		for (int r = 0; r < 3; r++)
 		{
 			o[r] = view->camPos[r];
-			d[r] = view->rotMatrix[r * 3] * sx + view->rotMatrix[r * 3 + 1] * sy - view->rotMatrix[r * 3 + 2] * f;
+			d[r] = view->rotMatrix[r] * sx + view->rotMatrix[3 + r] * sy - view->rotMatrix[6 + r] * f;
 		}
 		// The slabs of the box: the ray is inside every slab between tNear and tFar.
 		double tNear = double.NegativeInfinity, tFar = double.PositiveInfinity;
@@ -56,7 +57,7 @@ public static unsafe partial class Module1
 		double[] v = { point->x - view->camPos[0], point->y - view->camPos[1], point->z - view->camPos[2] };
 		double[] c = new double[3];
 		for (int k = 0; k < 3; k++)
-			c[k] = view->rotMatrix[k] * v[0] + view->rotMatrix[3 + k] * v[1] + view->rotMatrix[6 + k] * v[2];
+			c[k] = view->rotMatrix[k * 3] * v[0] + view->rotMatrix[k * 3 + 1] * v[1] + view->rotMatrix[k * 3 + 2] * v[2];
 		if (c[2] >= 0.0)
 			return false;
 		double f = view->iSize * 0.5;

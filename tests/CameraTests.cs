@@ -192,6 +192,36 @@ public class CameraTests
 	}
 
 	[Fact]
+	public void RestoreAndReattachStepForwardAlongTheTrajectory()
+	{
+		using (Form1 f = Harness.NewForm())
+		{
+			PcvPanel p = Panel(f, "pcvPanel");
+			DualBufferCamera cam = p.camera;
+			Harness.Get<Settings1>(f, "settings").textBoxRecordDir.Text = TempDir();
+			string dir = TempDir();
+			WriteTrj(Path.Combine(dir, "a.trj"), 1000);
+			Harness.Call(f, "loadTrajectoryFolder", dir);
+			cam.camPos = new double[] { 1020, 500, 20 };
+			Harness.Click(f, "attachToTrajectoryToolStripMenuItem_Click");
+			// A wheel notch is 3 m along the trajectory (+x).
+			MouseEventArgs notch = new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120);
+			Harness.Call(f, "pcvPanel_MouseWheel", p, notch);
+			Harness.Click(f, "saveToolStripMenuItem_Click");
+			Harness.Call(f, "pcvPanel_MouseWheel", p, notch);
+			Harness.Click(f, "restoreToolStripMenuItem_Click");
+			Assert.Equal(1023, cam.camPos[0], 6);
+			Harness.Call(f, "pcvPanel_MouseWheel", p, notch);
+			Assert.Equal(1026, cam.camPos[0], 6);
+			// Re-Attach goes onto the next sample, at 1030.
+			Harness.Click(f, "reattachToolStripMenuItem_Click");
+			Assert.Equal(1030, cam.camPos[0], 6);
+			Harness.Call(f, "pcvPanel_MouseWheel", p, notch);
+			Assert.Equal(1033, cam.camPos[0], 6);
+		}
+	}
+
+	[Fact]
 	public void CrossSectionNeedsThreePointsAndTheViewFollowsIt()
 	{
 		using (Form1 f = Harness.NewForm())
@@ -261,6 +291,30 @@ public class CameraTests
 			double[] right = { cam.rotMatrix[0], cam.rotMatrix[1], cam.rotMatrix[2] };
 			Harness.Get<ComboBox>(f, "comboBoxOrientation").SelectedIndex = 4;
 			AssertVec(new double[] { -right[0], -right[1], -right[2] }, cam.rotMatrix, 6);
+			Module1.projectLoaded = false;
+		}
+	}
+
+	[Fact]
+	public void AClickAtTheCentreOfAFittedHorizontalViewLandsOnTheProject()
+	{
+		using (Form1 f = Harness.NewForm())
+		{
+			string las = ProjectTests.writeLas("fit.las", 10, new double[] { 0, 0, 0 }, new double[] { 100, 60, 10 });
+			Harness.Call(f, "createProject", Path.Combine(TempDir(), "fit.prj"), new[] { las });
+			ProjectTests.finishTask(f, "timer1_Tick");
+			PcvPanel p = Panel(f, "pcvPanel");
+			p.Dock = DockStyle.None;
+			p.ClientSize = new System.Drawing.Size(401, 301);
+			Harness.Get<ComboBox>(f, "comboBoxOrientation").SelectedIndex = 2;
+			Harness.Click(f, "buttonFit_Click");
+			MouseEventArgs centre = new MouseEventArgs(MouseButtons.Left, 1, 200, 150, 0);
+			Harness.Call(f, "pcvPanel_MouseDown", p, centre);
+			Harness.Call(f, "pcvPanel_MouseUp", p, centre);
+			// Level towards +y from south of the box: the middle of its south face.
+			Point3Dm[] points = Harness.Get<AfterDraw>(f, "afterDraw").digiPoints;
+			Assert.Single(points);
+			AssertVec(new double[] { 50, 0, 5 }, new[] { points[0].x, points[0].y, points[0].z });
 			Module1.projectLoaded = false;
 		}
 	}

@@ -136,14 +136,14 @@ namespace Gui {
 
         /// <summary>
         /// The view matrix (column by column) of the camera moved by shift metres along its x axis:
-        /// the rows are the camera axes, the columns of rotMatrix.
+        /// the rows are the camera axes, the rows of rotMatrix.
         /// </summary>
         private static void setViewMatrix(glm.detail.mat4* m, DualBufferCamera cam, double shift) {
             for (int k = 0; k < 3; k++) {
                 double t = 0;
                 for (int j = 0; j < 3; j++) {
-                    m->value[j * 4 + k] = cam.rotMatrix[3 * j + k];
-                    t -= cam.rotMatrix[3 * j + k] * (cam.camPos[j] + shift * cam.rotMatrix[3 * j]);
+                    m->value[j * 4 + k] = cam.rotMatrix[3 * k + j];
+                    t -= cam.rotMatrix[3 * k + j] * (cam.camPos[j] + shift * cam.rotMatrix[j]);
                 }
                 m->value[12 + k] = t;
                 m->value[4 * k + 3] = 0;
@@ -269,7 +269,6 @@ namespace Gui {
             cam.setTrajectory(trajectories[best], best);
             // move wraps at the first and the last sample, so the pole stays inside them.
             cam.poleIndex = Math.Max(1, Math.Min(bestRow, cam.trjCnt - 2));
-            cam.polePos = cam.trj[cam.poleIndex, 3];
             reattachToolStripMenuItem_Click(sender, e);
         }
 
@@ -278,6 +277,7 @@ namespace Gui {
             if (cam.trj == null) {
                 return;
             }
+            cam.polePos = cam.trj[cam.poleIndex, 3];
             cam.reattachTrajectory();
             if (useTopDownViewOnAttachToolStripMenuItem.Checked) {
                 cam.setViewTop();
@@ -320,8 +320,9 @@ namespace Gui {
             if (pole >= 0 && trjIndex < trajectories.Length && pole < trajectories[trjIndex].GetLength(0)) {
                 cam.setTrajectory(trajectories[trjIndex], trjIndex);
                 cam.poleIndex = pole;
+                cam.polePos = cam.trj[pole, 3];
                 cam.reattachTrajectory();
-                cam.polePos = trajectory[2];
+                cam.move(trajectory[2] - cam.polePos, true);
             }
             Array.Copy(pos, cam.camPos, 3);
             Array.Copy(rot, cam.rotMatrix, 9);
