@@ -90,6 +90,7 @@ public class ModelsTests
 		{
 			string file = Path.Combine(Dir(), "far.obj");
 			File.WriteAllText(file, "v 500000.5 6700000 10\nv 500001.5 6700000 10\nv 500000.5 6700002 10.25\nf 1 2 3\n");
+			Module1.projectLoaded = false;
 			Func<string, int> render = p =>
 			{
 				Harness.Call(f, "setActivePanel", Harness.Get<PcvPanel>(f, p));
