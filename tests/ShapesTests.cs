@@ -176,6 +176,11 @@ public unsafe class ShapesTests
 			AfterDraw.angleType = saved;
 			Assert.Equal(Math.PI / 2, layers(f)[layerCount][0].measurement, 9);
 			Assert.Contains("Angle 90.00 deg", status(f));
+			// Its label sits at the vertex.
+			ThreadOpenGL.waitIdleAll();
+			int angle = Array.FindIndex(layers(f)[layerCount], s => s.type == ShapeType.ANGLE);
+			Point3Dd label = Harness.Get<PcvPanel>(f, "pcvPanel").vectorModelArray.models[layerCount].shapeMeasurementInfo[angle]->labelPoint;
+			Assert.Equal(new[] { 3.0, 4.0, 10.0 }, new[] { label.x, label.y, label.z });
 		}
 	}
 
@@ -192,25 +197,6 @@ public unsafe class ShapesTests
 			AfterDraw[] layer = layers(f)[layers(f).Length - 1];
 			Assert.Equal(3, layer.Length);
 			Assert.All(layer, s => Assert.Single(s.digiPoints));
-		}
-	}
-
-	[Fact]
-	public void AnAngleLabelSitsAtItsVertex()
-	{
-		using (Form1 f = Harness.NewForm())
-		{
-			lookDown(f, 0, 0, 100);
-			clickCenter(f);
-			lookDown(f, 3, 4, 100);
-			clickCenter(f);
-			lookDown(f, 3, 4, 5);
-			clickCenter(f);
-			withAttributes(f, "angleToolStripMenuItem_Click", "angle", true);
-			ThreadOpenGL.waitIdleAll();
-			int layer = layers(f).Length - 1;
-			Point3Dd label = Harness.Get<PcvPanel>(f, "pcvPanel").vectorModelArray.models[layer].shapeMeasurementInfo[0]->labelPoint;
-			Assert.Equal(new[] { 3.0, 4.0, 10.0 }, new[] { label.x, label.y, label.z });
 		}
 	}
 

@@ -229,9 +229,7 @@ public unsafe class ViewsTests
 		using (Form1 f = Harness.NewForm())
 		{
 			PcvPanel p2 = Harness.Get<PcvPanel>(f, "pcvPanel2");
-			AfterDraw shape = Harness.Get<AfterDraw>(f, "afterDraw");
-			Point3Dd p = new Point3Dd { x = 1, y = 2, z = 3 };
-			shape.addDigitizedPoint(&p, 0);
+			Harness.Set(f, "afterDraw", Shape(DigitizeMode.LINEWORK, "1", 1, 2, 3));
 			Harness.Click(f, "pcvPanel2_MouseEnter");
 			Harness.Click(f, "pcvPanel_MouseEnter");
 			Harness.Click(f, "allToolStripMenuItem_Click");
@@ -267,13 +265,7 @@ public unsafe class ViewsTests
 			PcvPanel p1 = Harness.Get<PcvPanel>(f, "pcvPanel");
 			PcvPanel p2 = Harness.Get<PcvPanel>(f, "pcvPanel2");
 			Harness.Click(f, "pcvPanel2_MouseEnter");
-			AfterDraw shape = Harness.Get<AfterDraw>(f, "afterDraw");
-			double[] xyz = { 0, 0, 10, 20, 0, 10, 10, 5, 10 };
-			for (int i = 0; i < xyz.Length; i += 3)
-			{
-				Point3Dd p = new Point3Dd { x = xyz[i], y = xyz[i + 1], z = xyz[i + 2] };
-				shape.addDigitizedPoint(&p, 0);
-			}
+			Harness.Set(f, "afterDraw", Shape(DigitizeMode.LINEWORK, "1", 0, 0, 10, 20, 0, 10, 10, 5, 10));
 			Harness.Click(f, "defineCrossSectionToolStripMenuItem_Click");
 			double[] locked = (double[])p2.camera.rotMatrix.Clone();
 			Harness.Click(f, "pcvPanel_MouseEnter");
