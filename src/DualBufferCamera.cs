@@ -160,7 +160,9 @@ public partial class DualBufferCamera
 			}
 			else if (i2 == i1)
 			{
-				if (i2 > 0)
+				if (ds < 0)
+					i1 = i2 + 1;
+				else if (i2 > 0)
 					i1 = i2 - 1;
 				else
 					i2 = 1;
@@ -209,6 +211,9 @@ public partial class DualBufferCamera
 				dx = trj[i2, 0] - trj[i1, 0];
 				dy = trj[i2, 1] - trj[i1, 1];
 				dz = trj[i2, 2] - trj[i1, 2];
+				dh = -dh;
+				dpitch = -dpitch;
+				dr = -dr;
 			}
 			double[] trjPos = new double[7];
 			trjPos[0] = trj[i1, 0] + dx;

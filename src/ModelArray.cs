@@ -220,11 +220,13 @@ public class VectorModelArray : ModelArray
 
 	public void cloneFromMaster()
 	{
-		// Assumes the master array has no null gaps; srcModel is dereferenced without a check.
+		// The master's null gaps stay null here.
 		VectorModel[] tmp = master.models;
 		models = new VectorModel[tmp.Length];
 		for (int i = 0; i < models.Length; i++)
 		{
+			if (tmp[i] == null)
+				continue;
 			models[i] = new VectorModel();
 			VectorModel srcModel = tmp[i];
 			models[i].init(srcModel.layerId, srcModel.lineWidth, srcModel.lineStyle, srcModel.code);

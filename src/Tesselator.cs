@@ -43,6 +43,7 @@ public partial class Tesselator : IDisposable
         {
             Module1.free((void*)pointerChunk);
         }
+        tesselationExtraVertexes = new IntPtr[0];
     }
 
     /// <summary>

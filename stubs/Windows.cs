@@ -41,6 +41,14 @@ public static unsafe partial class Module1
 	}
 
 	/// <summary>
+	/// 1 when dc is the one GetDC gave for the window.
+	/// </summary>
+	public static int ReleaseDC(HWND__* hwnd, IntPtr dc)
+	{
+		return dc == (IntPtr)hwnd ? 1 : 0;
+	}
+
+	/// <summary>
 	/// The style word (-16) kept for each window; a window starts with the caption and frame bits.
 	/// </summary>
 	public static int GetWindowLongW(HWND__* hwnd, int index)

@@ -179,6 +179,13 @@ public class CameraTests
 
 			Harness.Click(f, "createVisualizationTrajectoryToolStripMenuItem_Click");
 			Assert.Equal(5, Harness.Get<AfterDraw[][]>(f, "refDraw")[1][0].digiPoints.Length);
+			// A copy of the shape layers' models keeps the empty layer 0 as a gap.
+			ThreadOpenGL.waitIdleAll();
+			VectorModelArray copy = new VectorModelArray();
+			copy.init(false);
+			copy.cloneFromMaster();
+			Assert.Null(copy.models[0]);
+			Assert.Equal(1, copy.models[1].shapeCount);
 
 			Key(f, Keys.M);
 			Timer timer = Harness.Get<Timer>(f, "automaticMovementTimer");
@@ -218,6 +225,27 @@ public class CameraTests
 			Assert.Equal(1030, cam.camPos[0], 6);
 			Harness.Call(f, "pcvPanel_MouseWheel", p, notch);
 			Assert.Equal(1033, cam.camPos[0], 6);
+
+			// Stepping back within one segment stays on it: between 1020 and 1030, both heading 90.
+			dir = TempDir();
+			File.WriteAllText(Path.Combine(dir, "a.trj"), "1010 500 20 0 0 0\n1020 500 20 90 0 0\n1030 500 20 90 0 0\n1040 500 20 90 0 0\n1040 500 20 0 0 0\n1050 500 20 90 0 0\n");
+			Harness.Call(f, "loadTrajectoryFolder", dir);
+			cam.camPos = new double[] { 1030, 500, 20 };
+			Harness.Click(f, "attachToTrajectoryToolStripMenuItem_Click");
+			MouseEventArgs back = new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120);
+			Harness.Call(f, "pcvPanel_MouseWheel", p, back);
+			Harness.Call(f, "pcvPanel_MouseWheel", p, back);
+			AssertVec(new double[] { 1024, 500, 20 }, cam.camPos);
+			AssertVec(new double[] { -1, 0, 0 }, cam.rotMatrix, 6);
+			// Two samples at one place (1040) share a path distance: a position saved on the second
+			// (heading 0) restores facing its way, so a step back turns from there to heading 90.
+			cam.camPos = new double[] { 1050, 500, 20 };
+			Harness.Click(f, "attachToTrajectoryToolStripMenuItem_Click");
+			Harness.Click(f, "saveToolStripMenuItem_Click");
+			Harness.Click(f, "restoreToolStripMenuItem_Click");
+			Harness.Call(f, "pcvPanel_MouseWheel", p, back);
+			AssertVec(new double[] { 1037, 500, 20 }, cam.camPos);
+			AssertVec(new double[] { -1, 0, 0 }, cam.rotMatrix, 6);
 		}
 	}
 

@@ -190,12 +190,14 @@ public unsafe class ViewsTests
 			Assert.False(menu.Visible);
 			Harness.Call(f, "ProcessCmdKey", m, Keys.Alt | Keys.M);
 			Assert.True(menu.Visible);
+			System.Drawing.Rectangle windowed = f.Bounds;
 			Harness.Click(f, "fullScreenToolStripMenuItem_Click");
 			Assert.Equal(FormBorderStyle.None, f.FormBorderStyle);
 			Assert.True(split.Panel2Collapsed);
 			Assert.False(menu.Visible);
 			Harness.Click(f, "fullScreenToolStripMenuItem_Click");
 			Assert.Equal(FormBorderStyle.Sizable, f.FormBorderStyle);
+			Assert.Equal(windowed, f.Bounds);
 			Assert.False(split.Panel2Collapsed);
 			Assert.True(menu.Visible && tabs.Visible);
 		}

@@ -240,10 +240,12 @@ public partial class Form1 : Form
     const uint WS_MAXIMIZEBOX   = 0x00010000;
     const uint WS_MINIMIZEBOX   = 0x00020000;
 
+    private System.Drawing.Rectangle windowedBounds;
+
     /// <summary>
     /// Entering full screen hides the menu, split view and layer tabs, saves the window style,
-    /// strips caption and frame, and fills the primary screen. Leaving restores the panels and the
-    /// saved style.
+    /// strips caption and frame, and fills the primary screen. Leaving restores the panels, the
+    /// saved style and the window's bounds.
     /// </summary>
     private unsafe void fullScreenToolStripMenuItem_Click(object sender, EventArgs e)
     {
@@ -264,12 +266,13 @@ public partial class Form1 : Form
 
             IntPtr handle = this.Handle;
             HWND__* hwnd = (HWND__*) handle.ToPointer();
-            Module1.GetDC(hwnd);
+            Module1.ReleaseDC(hwnd, Module1.GetDC(hwnd));
             // -16 is GWL_STYLE, the window style word.
             uint style = (uint)Module1.GetWindowLongW(hwnd, -16);
             // Checked flips on each call, so enter and leave alternate and the saved style is
             // always that of the windowed form.
             Module1.rg = style;
+            this.windowedBounds = this.Bounds;
 
             // Indices 0 and 1 give the primary screen width and height in pixels.
             int SCREEN_WIDTH = Module1.GetSystemMetrics(0);
@@ -301,6 +304,7 @@ public partial class Form1 : Form
 
             this.updateEnabled = true;
             Module1.SetWindowLongPtrW(hwnd, -16, Module1.rg);
+            Module1.SetWindowPos(hwnd, 0L, this.windowedBounds.X, this.windowedBounds.Y, this.windowedBounds.Width, this.windowedBounds.Height, 32u);
         }
     }
 
