@@ -1,4 +1,4 @@
-namespace j
+namespace CrtImplementationDetails
 {
     using System;
     using System.Collections;
