@@ -33,64 +33,64 @@ public class RenderingParams : IDisposable
     /// </summary>
     public unsafe RenderingParams()
     {
-        mat4* local1 = (mat4*) Module1.@new((ulong) 128);
+        mat4* mvpLeft = (mat4*) Module1.@new(128);
         try
         {
-            this.MvpLeft = local1 != null ? Module1.aix(local1) : (mat4*) 0L;
+            this.MvpLeft = mvpLeft != null ? Module1.aix(mvpLeft) : null;
         }
         catch
         {
-            Module1.delete((void*) local1);
+            Module1.delete(mvpLeft);
             throw;
         }
-        mat4* local2 = (mat4*) Module1.@new((ulong) 128);
+        mat4* mvpRight = (mat4*) Module1.@new(128);
         try
         {
-            this.MvpRight = local2 != null ? Module1.aix(local2) : (mat4*) 0L;
+            this.MvpRight = mvpRight != null ? Module1.aix(mvpRight) : null;
         }
         catch
         {
-            Module1.delete((void*) local2);
+            Module1.delete(mvpRight);
             throw;
         }
-        mat4* local3 = (mat4*) Module1.@new((ulong) 128);
+        mat4* viewportLeft = (mat4*) Module1.@new(128);
         try
         {
-            this.ViewportLeft = local3 != null ? Module1.aix(local3) : (mat4*) 0L;
+            this.ViewportLeft = viewportLeft != null ? Module1.aix(viewportLeft) : null;
         }
         catch
         {
-            Module1.delete((void*) local3);
+            Module1.delete(viewportLeft);
             throw;
         }
-        mat4* local4 = (mat4*) Module1.@new((ulong) 128);
+        mat4* viewportRight = (mat4*) Module1.@new(128);
         try
         {
-            this.ViewportRight = local4 != null ? Module1.aix(local4) : (mat4*) 0L;
+            this.ViewportRight = viewportRight != null ? Module1.aix(viewportRight) : null;
         }
         catch
         {
-            Module1.delete((void*) local4);
+            Module1.delete(viewportRight);
             throw;
         }
-        mat4* local5 = (mat4*) Module1.@new((ulong) 128);
+        mat4* vpilBlock = (mat4*) Module1.@new(128);
         try
         {
-            this.vpil = local5 != null ? Module1.aix(local5) : (mat4*) 0L;
+            this.vpil = vpilBlock != null ? Module1.aix(vpilBlock) : null;
         }
         catch
         {
-            Module1.delete((void*) local5);
+            Module1.delete(vpilBlock);
             throw;
         }
-        mat4* local6 = (mat4*) Module1.@new((ulong) 128);
+        mat4* vpirBlock = (mat4*) Module1.@new(128);
         try
         {
-            this.vpir = local6 != null ? Module1.aix(local6) : (mat4*) 0L;
+            this.vpir = vpirBlock != null ? Module1.aix(vpirBlock) : null;
         }
         catch
         {
-            Module1.delete((void*) local6);
+            Module1.delete(vpirBlock);
             throw;
         }
         this.cursorInfoText = "";
@@ -103,17 +103,17 @@ public class RenderingParams : IDisposable
     private unsafe void FreeMatrices()
     {
         if (this.vpir != null)
-            Module1.delete((void*) this.vpir);
+            Module1.delete(this.vpir);
         if (this.vpil != null)
-            Module1.delete((void*) this.vpil);
+            Module1.delete(this.vpil);
         if (this.ViewportRight != null)
-            Module1.delete((void*) this.ViewportRight);
+            Module1.delete(this.ViewportRight);
         if (this.ViewportLeft != null)
-            Module1.delete((void*) this.ViewportLeft);
+            Module1.delete(this.ViewportLeft);
         if (this.MvpRight != null)
-            Module1.delete((void*) this.MvpRight);
+            Module1.delete(this.MvpRight);
         if (this.MvpLeft != null)
-            Module1.delete((void*) this.MvpLeft);
+            Module1.delete(this.MvpLeft);
     }
 
     protected virtual void Dispose(bool disposing)
@@ -125,6 +125,6 @@ public class RenderingParams : IDisposable
     public void Dispose()
     {
         this.Dispose(true);
-        GC.SuppressFinalize((object) this);
+        GC.SuppressFinalize(this);
     }
 }

@@ -69,13 +69,10 @@ public class ThreadOpenGL : IDisposable
         switch (message)
         {
             case ThreadOpenGLMessage.UpdateModels:
-                unsafe
-                {
-                    if (@params.modelPoints == IntPtr.Zero)
-                        this.pcvPanel.modelArray.clear();
-                    else
-                        this.pcvPanel.modelArray.addModel(@params.layerId, @params.modelPointCnt, @params.modelTriangleCnt, (int*)@params.modelPoints, (float*)@params.modelUvs, (int*)@params.modelTriangles, (int*)@params.modelUvMaps, @params.modelTexture);
-                }
+                if (@params.modelPoints == IntPtr.Zero)
+                    this.pcvPanel.modelArray.clear();
+                else
+                    this.pcvPanel.modelArray.addModel(@params.layerId, @params.modelPointCnt, @params.modelTriangleCnt, (int*)@params.modelPoints, (float*)@params.modelUvs, (int*)@params.modelTriangles, (int*)@params.modelUvMaps, @params.modelTexture);
                 return 0;
             case ThreadOpenGLMessage.Setup:
                 if (this.pcvPanel.vectorModelArray.models == null)
@@ -148,17 +145,17 @@ public class ThreadOpenGL : IDisposable
         ThreadOpenGL.t2 = thread2;
         // One params object serves both layers. Changing it for layer 1 relies on Setup and
         // InitCanvas waiting until both threads have finished layer 0.
-        ThreadOpenGLParams threadOpenGlParams = new ThreadOpenGLParams();
-        threadOpenGlParams.extraDraw = refDraw[0];
-        threadOpenGlParams.showFill = false;
-        threadOpenGlParams.layerId = 0;
-        ThreadOpenGL.fireRequests(ThreadOpenGLMessage.Setup, threadOpenGlParams);
-        ThreadOpenGL.fireRequests(ThreadOpenGLMessage.InitCanvas, threadOpenGlParams);
-        threadOpenGlParams.extraDraw = refDraw[1];
-        threadOpenGlParams.showFill = false;
-        threadOpenGlParams.layerId = 1;
-        ThreadOpenGL.fireRequests(ThreadOpenGLMessage.Setup, threadOpenGlParams);
-        ThreadOpenGL.fireRequests(ThreadOpenGLMessage.InitCanvas, threadOpenGlParams);
+        ThreadOpenGLParams layerParams = new ThreadOpenGLParams();
+        layerParams.extraDraw = refDraw[0];
+        layerParams.showFill = false;
+        layerParams.layerId = 0;
+        ThreadOpenGL.fireRequests(ThreadOpenGLMessage.Setup, layerParams);
+        ThreadOpenGL.fireRequests(ThreadOpenGLMessage.InitCanvas, layerParams);
+        layerParams.extraDraw = refDraw[1];
+        layerParams.showFill = false;
+        layerParams.layerId = 1;
+        ThreadOpenGL.fireRequests(ThreadOpenGLMessage.Setup, layerParams);
+        ThreadOpenGL.fireRequests(ThreadOpenGLMessage.InitCanvas, layerParams);
     }
 
     /// <summary>
@@ -208,17 +205,17 @@ public class ThreadOpenGL : IDisposable
     public ThreadOpenGLMessage getRequest()
     {
         this.mutex.WaitOne();
-        ThreadOpenGLMessage threadOpenGlMessage = this.request;
+        ThreadOpenGLMessage message = this.request;
         // Clearing the slot and setting busy under one lock means waitIdle never sees the thread
         // as idle between the two steps.
         this.request = ThreadOpenGLMessage.Idle;
-        if (threadOpenGlMessage != ThreadOpenGLMessage.Idle)
+        if (message != ThreadOpenGLMessage.Idle)
         {
             this.busy = true;
             this.actionResult = 0;
         }
         this.mutex.ReleaseMutex();
-        return threadOpenGlMessage;
+        return message;
     }
 
     /// <summary>
@@ -227,22 +224,22 @@ public class ThreadOpenGL : IDisposable
     /// </summary>
     public int waitIdle()
     {
-        bool flag = true;
-        int num1 = 0;
-        int num2 = 0;
-        while (flag || num1 != 0)
+        bool busy = true;
+        bool pending = false;
+        int result = 0;
+        while (busy || pending)
         {
             this.mutex.WaitOne();
-            flag = this.busy;
-            num1 = this.request != ThreadOpenGLMessage.Idle ? 1 : 0;
-            num2 = this.actionResult;
+            busy = this.busy;
+            pending = this.request != ThreadOpenGLMessage.Idle;
+            result = this.actionResult;
             this.mutex.ReleaseMutex();
-            if (flag || num1 != 0)
+            if (busy || pending)
                 Module1.Sleep(0U);
             else
                 break;
         }
-        return num2;
+        return result;
     }
 
     private void endAction(int result)
@@ -264,13 +261,13 @@ public class ThreadOpenGL : IDisposable
         {
             this.stopping = true;
             this.thread.Join();
-            ((IDisposable) this.mutex).Dispose();
+            this.mutex.Dispose();
         }
     }
 
     public void Dispose()
     {
         this.Dispose(true);
-        GC.SuppressFinalize((object) this);
+        GC.SuppressFinalize(this);
     }
 }
