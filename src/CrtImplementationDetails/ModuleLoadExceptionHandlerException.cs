@@ -33,8 +33,8 @@ namespace CrtImplementationDetails
             // A null message or missing exception prints as an empty string, so every placeholder
             // gets a value.
             object[] args = new object[] { base.GetType(), base.Message ?? string.Empty, (base.InnerException != null) ? base.InnerException.ToString() : string.Empty, (this.NestedException != null) ? this.NestedException.ToString() : string.Empty };
-            // Same layout as formatString: {0} type, {1} message, {2} primary, {3} nested.
-            return string.Format("\n{0}: {1}\n--- Start of primary exception ---\n{2}\n--- End of primary exception ---\n\n--- Start of nested exception ---\n{3}\n--- End of nested exception ---\n", args);
+            // {0} type, {1} message, {2} primary, {3} nested.
+            return string.Format(formatString, args);
         }
 
         [SecurityCritical]
