@@ -140,7 +140,7 @@ public class VectorModelArray : ModelArray
 
 			AfterDraw shape = shapes[0];
 			// Line width, style and code are taken from the first shape only.
-			vm.init(id, (float)shape.weight, shape.style, shape.featureCode);
+			vm.init(id, shape.weight, shape.style, shape.featureCode);
 			vm.createBuffers();
 			vm.updateVertexMaster(shapes, view);
 			addModelMaster(vm);

@@ -22,7 +22,7 @@ public class StereoCursor
 	/// </summary>
 	public static StereoCursor create(int displayType)
 	{
-		StereoCursor cursor = displayType == 2 ? new Cursor2xPlane() : displayType == 3 ? (StereoCursor)new CursorPlane() : new StereoCursor();
+		StereoCursor cursor = displayType == 2 ? new Cursor2xPlane() : displayType == 3 ? new CursorPlane() : new StereoCursor();
 		cursor.cursorDisplayType = displayType;
 		return cursor;
 	}
