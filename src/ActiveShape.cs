@@ -25,7 +25,7 @@ unsafe public partial class ActiveShape : IDisposable
     /// Three ints of 4 bytes per vertex: ten vertices take 120 bytes, and each per-element array
     /// takes 40. No geometry shader is used.
     /// </summary>
-    public void init(bool analgyph)
+    public void init(bool anaglyph)
     {
         this.vertexShaderSrc = Module1.kk;
         this.geometryShaderSrc = null;

@@ -221,17 +221,17 @@ public class VectorModelArray : ModelArray
 	public void cloneFromMaster()
 	{
 		// The master's null gaps stay null here.
-		VectorModel[] tmp = master.models;
-		models = new VectorModel[tmp.Length];
+		VectorModel[] masterModels = master.models;
+		models = new VectorModel[masterModels.Length];
 		for (int i = 0; i < models.Length; i++)
 		{
-			if (tmp[i] == null)
+			if (masterModels[i] == null)
 				continue;
 			models[i] = new VectorModel();
-			VectorModel srcModel = tmp[i];
+			VectorModel srcModel = masterModels[i];
 			models[i].init(srcModel.layerId, srcModel.lineWidth, srcModel.lineStyle, srcModel.code);
 			models[i].createBuffers();
-			models[i].updateVertexSlave(tmp[i]);
+			models[i].updateVertexSlave(masterModels[i]);
 			models[i].transmitVertexData();
 		}
 	}

@@ -73,11 +73,11 @@ public partial class Tesselator : IDisposable
     /// stored, not copied, so the caller keeps ownership and must keep them alive. Ten triangles
     /// give 30 vertices.
     /// </summary>
-    public unsafe void initForTriangles(int* baseVertex, int* baseOffset, int* baseCnt, uint* baseColor, int triangelCnt)
+    public unsafe void initForTriangles(int* baseVertex, int* baseOffset, int* baseCnt, uint* baseColor, int triangleCnt)
     {
         this.resetForCounting();
-        this.storage[trianglesIndex].cntElem = triangelCnt;
-        this.storage[trianglesIndex].cntVertex = triangelCnt * 3;
+        this.storage[trianglesIndex].cntElem = triangleCnt;
+        this.storage[trianglesIndex].cntVertex = triangleCnt * 3;
         this.storage[trianglesIndex].cntOffset = 0;
         this.storage[trianglesIndex].baseVertex = baseVertex;
         this.storage[trianglesIndex].baseOffset = baseOffset;
