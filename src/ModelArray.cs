@@ -245,20 +245,14 @@ public class VectorModelArray : ModelArray
 		models[model.layerId] = model;
 		// Publish first, then block until the slave has copied; the slave reads master.models[id].
 		masterReady = true;
-		if (!slaveReady)
-		{
-			while (!slaveReady) Module1.Sleep(10);
-		}
+		while (!slaveReady) Module1.Sleep(10);
 	}
 
 	void addModelSlave(int id)
 	{
 		VectorModel model = new VectorModel();
 		// Master data for this id is only valid once masterReady is set.
-		if (!masterReady)
-		{
-			while (!masterReady) Module1.Sleep(10);
-		}
+		while (!masterReady) Module1.Sleep(10);
 		VectorModel masterModel = master.models[id];
 		model.init(id, masterModel.lineWidth, masterModel.lineStyle, masterModel.code);
 		model.createBuffers();
