@@ -31,7 +31,7 @@ public class TetraShapeArray
     public uint oglProgram;
 
     // Methods
-    public unsafe void init([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initAsMaster)
+    public unsafe void init(bool initAsMaster)
     {
         // Shader sources come from Module1, and no geometry shader is set.
         this.vertexShaderSrc = Module1.ags;
