@@ -140,7 +140,7 @@ public class VectorModelArray : ModelArray
 
 			AfterDraw shape = shapes[0];
 			// Line width, style and code are taken from the first shape only.
-			vm.init(id, (float)shape.weight, shape.style, shape.featureCode);
+			vm.init(id, shape.weight, shape.style, shape.featureCode);
 			vm.createBuffers();
 			vm.updateVertexMaster(shapes, view);
 			addModelMaster(vm);
@@ -221,17 +221,17 @@ public class VectorModelArray : ModelArray
 	public void cloneFromMaster()
 	{
 		// The master's null gaps stay null here.
-		VectorModel[] tmp = master.models;
-		models = new VectorModel[tmp.Length];
+		VectorModel[] masterModels = master.models;
+		models = new VectorModel[masterModels.Length];
 		for (int i = 0; i < models.Length; i++)
 		{
-			if (tmp[i] == null)
+			if (masterModels[i] == null)
 				continue;
 			models[i] = new VectorModel();
-			VectorModel srcModel = tmp[i];
+			VectorModel srcModel = masterModels[i];
 			models[i].init(srcModel.layerId, srcModel.lineWidth, srcModel.lineStyle, srcModel.code);
 			models[i].createBuffers();
-			models[i].updateVertexSlave(tmp[i]);
+			models[i].updateVertexSlave(masterModels[i]);
 			models[i].transmitVertexData();
 		}
 	}
@@ -245,20 +245,14 @@ public class VectorModelArray : ModelArray
 		models[model.layerId] = model;
 		// Publish first, then block until the slave has copied; the slave reads master.models[id].
 		masterReady = true;
-		if (!slaveReady)
-		{
-			while (!slaveReady) Module1.Sleep(10);
-		}
+		while (!slaveReady) Module1.Sleep(10);
 	}
 
 	void addModelSlave(int id)
 	{
 		VectorModel model = new VectorModel();
 		// Master data for this id is only valid once masterReady is set.
-		if (!masterReady)
-		{
-			while (!masterReady) Module1.Sleep(10);
-		}
+		while (!masterReady) Module1.Sleep(10);
 		VectorModel masterModel = master.models[id];
 		model.init(id, masterModel.lineWidth, masterModel.lineStyle, masterModel.code);
 		model.createBuffers();
