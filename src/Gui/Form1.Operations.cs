@@ -19,7 +19,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // views (J2-J5)
+        // views
         // ------------------------------------------------------------------------
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // camera (J6-J10)
+        // camera
         // ------------------------------------------------------------------------
 
         private static readonly int[] sceneSpeeds = { 5, 20, 30, 100 };
@@ -757,7 +757,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // shapes (J11-J13)
+        // shapes
         // ------------------------------------------------------------------------
 
         private FeatureAttributes featureAttributes;
@@ -1091,7 +1091,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // project, channels, classes, groups, colouring (J14-J18)
+        // project, channels, classes, groups, colouring
         // ------------------------------------------------------------------------
 
         private void trackBarPointSize_Scroll(object sender, EventArgs e) {
@@ -1500,7 +1500,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // settings and sessions (J19-J20)
+        // settings and sessions
         // ------------------------------------------------------------------------
 
         private const string sessionFilter = "Session files (*.session)|*.session|All files (*.*)|*.*";
@@ -1651,7 +1651,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // images (J21)
+        // images
         // ------------------------------------------------------------------------
 
         private void imageSelectionModeToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -1857,7 +1857,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // models (J22)
+        // models
         // ------------------------------------------------------------------------
 
         private void importObjModelToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -2113,7 +2113,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // help and debug (J23)
+        // help and debug
         // ------------------------------------------------------------------------
 
         private void enableProgilingToolStripMenuItem_Click(object sender, EventArgs e) {
