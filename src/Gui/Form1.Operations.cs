@@ -1185,13 +1185,13 @@ namespace Gui {
         }
 
         /// <summary>
-        /// Polls a project conversion; at its end the project's views, classes and channel come up.
-        /// </summary>
-        /// <summary>
         /// The cameras of a session whose project is still loading.
         /// </summary>
         private DualBufferCamera[] sessionCameras;
 
+        /// <summary>
+        /// Polls a project conversion; at its end the project's views, classes and channel come up.
+        /// </summary>
         private void timer1_Tick(object sender, EventArgs e) {
             if (!taskEnded(timer1)) return;
             DualBufferCamera[] cameras = sessionCameras;
