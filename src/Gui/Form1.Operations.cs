@@ -66,7 +66,7 @@ namespace Gui {
         /// Renders the active view: its camera into the view block and matrices, the engine's point
         /// frame, the GL thread's overlay, and a picture while Record view is on.
         /// </summary>
-        private void renderPCV(bool a, bool b, bool c, bool d) {
+        private void renderPCV(bool a, bool b, bool showCursor, bool d) {
             if (!updateEnabled) return;
             PcvPanel panel = pcvPanelActive;
             DualBufferCamera cam = panel.camera;
@@ -84,7 +84,7 @@ namespace Gui {
             setViewMatrix(panel.rp.MvpRight, cam, half);
             setViewportMatrix(panel.rp.ViewportLeft, v->iSize, v->jSize);
             setViewportMatrix(panel.rp.ViewportRight, v->iSize, v->jSize);
-            panel.rp.showCursor = c;
+            panel.rp.showCursor = showCursor;
             // Both views show the one shape being digitized; a cross section stays on its own view.
             pcvPanel.rp.DrawCallback = pcvPanel2.rp.DrawCallback = afterDraw;
             if (panel.BackgroundImage != null) {
