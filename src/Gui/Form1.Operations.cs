@@ -384,7 +384,7 @@ namespace Gui {
             tp.extraDraw = refDraw[1];
             tp.showFill = true;
             tp.layerId = 1;
-            ThreadOpenGL.fireRequests((ThreadOpenGLMessage)OGL.kUpdateLocalFile, tp);
+            ThreadOpenGL.fireRequests(ThreadOpenGLMessage.UpdateLocalFile, tp);
             renderPCV(true, false, true, true);
         }
 
@@ -971,7 +971,7 @@ namespace Gui {
         /// front of the camera.
         /// </summary>
         private bool pickShape(ProjectionImageData* view, int x, int y, out int layer, out int index) {
-            float best = (float)1E+09;
+            float best = 1E+09f;
             layer = index = -1;
             for (int i = 0; i < refDraw.Length; i++) {
                 for (int j = 0; i != 1 && j < refDraw[i].Length; j++) {
