@@ -353,7 +353,7 @@ namespace Gui {
         /// Wheel mode 1: the wheel shifts the elevation highlight, which starts at the middle of the
         /// project's height.
         /// </summary>
-        private unsafe void elevationHighlightToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void elevationHighlightToolStripMenuItem_Click(object sender, EventArgs e) {
             wheelOperationMode = 1;
             zoomToolStripMenuItem.Checked = false;
             elevationHighlightToolStripMenuItem.Checked = true;
@@ -368,7 +368,7 @@ namespace Gui {
         /// <summary>
         /// The active camera's trajectory becomes the line shape of layer 1.
         /// </summary>
-        private unsafe void createVisualizationTrajectoryToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void createVisualizationTrajectoryToolStripMenuItem_Click(object sender, EventArgs e) {
             DualBufferCamera cam = pcvPanelActive.camera;
             if (cam.trj == null) {
                 return;
@@ -401,7 +401,7 @@ namespace Gui {
         /// the project's centre far enough to see the whole project. With no project loaded there is
         /// nothing to fit and the cameras stay.
         /// </summary>
-        private unsafe void fitView(bool all) {
+        private void fitView(bool all) {
             double* min = stackalloc double[3];
             double* max = stackalloc double[3];
             if (!Module1.pcvGetProjectBounds(min, max)) {
@@ -484,7 +484,7 @@ namespace Gui {
         /// <summary>
         /// A clip plane through the active camera, across its view axis: 0 front, 1 back.
         /// </summary>
-        private unsafe void setClip(int plane) {
+        private void setClip(int plane) {
             DualBufferCamera cam = pcvPanelActive.camera;
             double[] forward = { -cam.rotMatrix[6], -cam.rotMatrix[7], -cam.rotMatrix[8] };
             fixed (double* point = cam.camPos, normal = forward) {
@@ -522,7 +522,7 @@ namespace Gui {
         /// <summary>
         /// The locked view's camera (and the other view's, when both) is set from the lock shape.
         /// </summary>
-        private unsafe void applyCameraLock(PcvPanel locked, bool both) {
+        private void applyCameraLock(PcvPanel locked, bool both) {
             PcvPanel other = locked == pcvPanel ? pcvPanel2 : pcvPanel;
             both = both && other.Visible;
             locked.camera.toView(locked.rp.view);
