@@ -19,7 +19,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // views (J2-J5)
+        // views
         // ------------------------------------------------------------------------
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace Gui {
         /// Renders the active view: its camera into the view block and matrices, the engine's point
         /// frame, the GL thread's overlay, and a picture while Record view is on.
         /// </summary>
-        private void renderPCV(bool a, bool b, bool c, bool d) {
+        private void renderPCV(bool a, bool b, bool showCursor, bool d) {
             if (!updateEnabled) return;
             PcvPanel panel = pcvPanelActive;
             DualBufferCamera cam = panel.camera;
@@ -84,7 +84,7 @@ namespace Gui {
             setViewMatrix(panel.rp.MvpRight, cam, half);
             setViewportMatrix(panel.rp.ViewportLeft, v->iSize, v->jSize);
             setViewportMatrix(panel.rp.ViewportRight, v->iSize, v->jSize);
-            panel.rp.showCursor = c;
+            panel.rp.showCursor = showCursor;
             // Both views show the one shape being digitized; a cross section stays on its own view.
             pcvPanel.rp.DrawCallback = pcvPanel2.rp.DrawCallback = afterDraw;
             if (panel.BackgroundImage != null) {
@@ -161,7 +161,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // camera (J6-J10)
+        // camera
         // ------------------------------------------------------------------------
 
         private static readonly int[] sceneSpeeds = { 5, 20, 30, 100 };
@@ -353,7 +353,7 @@ namespace Gui {
         /// Wheel mode 1: the wheel shifts the elevation highlight, which starts at the middle of the
         /// project's height.
         /// </summary>
-        private unsafe void elevationHighlightToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void elevationHighlightToolStripMenuItem_Click(object sender, EventArgs e) {
             wheelOperationMode = 1;
             zoomToolStripMenuItem.Checked = false;
             elevationHighlightToolStripMenuItem.Checked = true;
@@ -368,7 +368,7 @@ namespace Gui {
         /// <summary>
         /// The active camera's trajectory becomes the line shape of layer 1.
         /// </summary>
-        private unsafe void createVisualizationTrajectoryToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void createVisualizationTrajectoryToolStripMenuItem_Click(object sender, EventArgs e) {
             DualBufferCamera cam = pcvPanelActive.camera;
             if (cam.trj == null) {
                 return;
@@ -384,7 +384,7 @@ namespace Gui {
             tp.extraDraw = refDraw[1];
             tp.showFill = true;
             tp.layerId = 1;
-            ThreadOpenGL.fireRequests((ThreadOpenGLMessage)OGL.kUpdateLocalFile, tp);
+            ThreadOpenGL.fireRequests(ThreadOpenGLMessage.UpdateLocalFile, tp);
             renderPCV(true, false, true, true);
         }
 
@@ -401,7 +401,7 @@ namespace Gui {
         /// the project's centre far enough to see the whole project. With no project loaded there is
         /// nothing to fit and the cameras stay.
         /// </summary>
-        private unsafe void fitView(bool all) {
+        private void fitView(bool all) {
             double* min = stackalloc double[3];
             double* max = stackalloc double[3];
             if (!Module1.pcvGetProjectBounds(min, max)) {
@@ -484,7 +484,7 @@ namespace Gui {
         /// <summary>
         /// A clip plane through the active camera, across its view axis: 0 front, 1 back.
         /// </summary>
-        private unsafe void setClip(int plane) {
+        private void setClip(int plane) {
             DualBufferCamera cam = pcvPanelActive.camera;
             double[] forward = { -cam.rotMatrix[6], -cam.rotMatrix[7], -cam.rotMatrix[8] };
             fixed (double* point = cam.camPos, normal = forward) {
@@ -522,7 +522,7 @@ namespace Gui {
         /// <summary>
         /// The locked view's camera (and the other view's, when both) is set from the lock shape.
         /// </summary>
-        private unsafe void applyCameraLock(PcvPanel locked, bool both) {
+        private void applyCameraLock(PcvPanel locked, bool both) {
             PcvPanel other = locked == pcvPanel ? pcvPanel2 : pcvPanel;
             both = both && other.Visible;
             locked.camera.toView(locked.rp.view);
@@ -757,7 +757,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // shapes (J11-J13)
+        // shapes
         // ------------------------------------------------------------------------
 
         private FeatureAttributes featureAttributes;
@@ -971,7 +971,7 @@ namespace Gui {
         /// front of the camera.
         /// </summary>
         private bool pickShape(ProjectionImageData* view, int x, int y, out int layer, out int index) {
-            float best = (float)1E+09;
+            float best = 1E+09f;
             layer = index = -1;
             for (int i = 0; i < refDraw.Length; i++) {
                 for (int j = 0; i != 1 && j < refDraw[i].Length; j++) {
@@ -1091,7 +1091,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // project, channels, classes, groups, colouring (J14-J18)
+        // project, channels, classes, groups, colouring
         // ------------------------------------------------------------------------
 
         private void trackBarPointSize_Scroll(object sender, EventArgs e) {
@@ -1185,13 +1185,13 @@ namespace Gui {
         }
 
         /// <summary>
-        /// Polls a project conversion; at its end the project's views, classes and channel come up.
-        /// </summary>
-        /// <summary>
         /// The cameras of a session whose project is still loading.
         /// </summary>
         private DualBufferCamera[] sessionCameras;
 
+        /// <summary>
+        /// Polls a project conversion; at its end the project's views, classes and channel come up.
+        /// </summary>
         private void timer1_Tick(object sender, EventArgs e) {
             if (!taskEnded(timer1)) return;
             DualBufferCamera[] cameras = sessionCameras;
@@ -1500,7 +1500,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // settings and sessions (J19-J20)
+        // settings and sessions
         // ------------------------------------------------------------------------
 
         private const string sessionFilter = "Session files (*.session)|*.session|All files (*.*)|*.*";
@@ -1651,7 +1651,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // images (J21)
+        // images
         // ------------------------------------------------------------------------
 
         private void imageSelectionModeToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -1857,7 +1857,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // models (J22)
+        // models
         // ------------------------------------------------------------------------
 
         private void importObjModelToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -2113,7 +2113,7 @@ namespace Gui {
         }
 
         // ------------------------------------------------------------------------
-        // help and debug (J23)
+        // help and debug
         // ------------------------------------------------------------------------
 
         private void enableProgilingToolStripMenuItem_Click(object sender, EventArgs e) {
