@@ -785,9 +785,9 @@ public partial class Form1 : Form
     }
 
     /// <summary>
-    /// Each step runs in the finally of the one before, so a throw still lets the rest run: atc,
-    /// then the base form, then oglThread2, then oglThread. The finalizer path touches only the
-    /// base form.
+    /// Each step runs in the finally of the one before, so a throw still lets the rest run:
+    /// releaseResources, then the base form, then oglThread2, then oglThread. The finalizer path
+    /// touches only the base form.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -796,7 +796,7 @@ public partial class Form1 : Form
         {
             try
             {
-                this.atc();
+                this.releaseResources();
             }
             finally
             {

@@ -148,7 +148,7 @@ namespace Gui {
       /// Teardown runs the 3D mouse shutdown before freeing native buffers, then releases managed
       /// components and the font.
       /// </summary>
-      private void atc() {
+      private void releaseResources() {
          closeSpaceMouse();
          // Each native pointer is freed only when non-null.
          if (spareDepthBuf!=null) Module1.aqb(spareDepthBuf);
