@@ -584,8 +584,8 @@ namespace Gui{
                 PointExport.writePosition(settings.textBoxRecordDir.Text,
                     camera2.camPos,
                     camera2.rotMatrix,
-                    (int)camera1.trjIndex,
-                    (int)camera1.poleIndex,
+                    camera1.trjIndex,
+                    camera1.poleIndex,
                     camera1.polePos
                 );
             } else {
@@ -699,7 +699,7 @@ namespace Gui{
             // The selected view copies the active state right after setActivePanel, so all five
             // fields describe the same panel.
             selectedViewId = activeViewId; 
-            viewSelected = (uint)view;
+            viewSelected = view;
             pcvPanelSelected = pcvPanelActive;
             oglThreadSelected = oglThreadActive;
             setTabsForSelectedView();

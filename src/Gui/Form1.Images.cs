@@ -15,8 +15,8 @@ public partial class Form1 : Form
     {
         // The slider holds a percentage, so 100 gives a label scale of 1.0 and 50 gives 0.5. Both
         // panels get the same factor so their labels match.
-        this.pcvPanel.vectorModelArray.labelScaling = ((float) this.trackBarLabelSize.Value) * 0.01f;
-        this.pcvPanel2.vectorModelArray.labelScaling = ((float) this.trackBarLabelSize.Value) * 0.01f;
+        this.pcvPanel.vectorModelArray.labelScaling = this.trackBarLabelSize.Value * 0.01f;
+        this.pcvPanel2.vectorModelArray.labelScaling = this.trackBarLabelSize.Value * 0.01f;
         this.renderPCV(true, false, true, true);
         // The settings store the raw slider integer, not the scaled factor.
         settings.labelScaling = this.trackBarLabelSize.Value;
@@ -110,7 +110,7 @@ public partial class Form1 : Form
         int layerForCode = this.createLayerForCode(shapes[0].featureCode);
         if (this.getFeatureAttributes(shapes[0], false))
         {
-            for (i = 1; i < ((int) shapes.Length); i++)
+            for (i = 1; i < shapes.Length; i++)
             {
                 shapes[i].color = shapes[0].color;
                 shapes[i].weight = shapes[0].weight;
@@ -123,7 +123,7 @@ public partial class Form1 : Form
         int refDrawLength = this.refDraw[layerForCode].Length;
         if (refDrawLength > 0)
         {
-            int oldLength = (int) shapes.Length;
+            int oldLength = shapes.Length;
             int newLength = oldLength + refDrawLength;
             // Array.Resize allocates a new array for the local reference, so the caller's array
             // keeps its length.
@@ -155,10 +155,10 @@ public partial class Form1 : Form
     private int getLayerForCode(string code)
     {
         int layer = -1;
-        for (int i = 2; i < ((int) this.refDraw.Length); i++)
+        for (int i = 2; i < this.refDraw.Length; i++)
         {
             AfterDraw[] layerShapes = this.refDraw[i];
-            if (((layerShapes != null) && (((int) layerShapes.Length) > 0)) && (code.CompareTo(layerShapes[0].featureCode) == 0))
+            if (((layerShapes != null) && (layerShapes.Length > 0)) && (code.CompareTo(layerShapes[0].featureCode) == 0))
             {
                 layer = i;
                 break;
@@ -176,7 +176,7 @@ public partial class Form1 : Form
         int layerForCode = this.getLayerForCode(code);
         if (layerForCode == -1)
         {
-            layerForCode = ((int) this.refDraw.Length);
+            layerForCode = this.refDraw.Length;
             Array.Resize<AfterDraw[]>(ref this.refDraw, layerForCode + 1);
             this.refDraw[layerForCode] = new AfterDraw[0];
         }
@@ -370,7 +370,7 @@ public partial class Form1 : Form
     {
         CheckBox[] checkBoxes = this.getCameraEnableCheckBoxes();
         int mask = 0;
-        for (int i = 0; i < ((int) checkBoxes.Length); i++)
+        for (int i = 0; i < checkBoxes.Length; i++)
         {
             if (checkBoxes[i].Checked)
             {
@@ -555,7 +555,7 @@ public partial class Form1 : Form
         if (MessageBox.Show("Operation will overwrite the existing file(s) - proceed?", "Confirm", MessageBoxButtons.YesNo) == DialogResult.Yes)
         {
             CheckBox[] checkBoxes = this.getCameraEnableCheckBoxes();
-            for (int i = 0; i < ((int) checkBoxes.Length); i++)
+            for (int i = 0; i < checkBoxes.Length; i++)
             {
                 // Saves every camera whose checkbox is Enabled, whether or not it is checked.
                 if (checkBoxes[i].Enabled)
@@ -808,13 +808,13 @@ public partial class Form1 : Form
                 {
                     try
                     {
-                        ((IDisposable) this.oglThread2).Dispose();
+                        this.oglThread2.Dispose();
                     }
                     finally
                     {
                         try
                         {
-                            ((IDisposable) this.oglThread).Dispose();
+                            this.oglThread.Dispose();
                         }
                         finally
                         {

@@ -34,7 +34,7 @@ public class ViewOrientation : Form {
     {
         if (this.components != null)
         {
-            ((IDisposable) this.components).Dispose();
+            this.components.Dispose();
         }
     }
 
