@@ -142,7 +142,6 @@ namespace Gui{
             bool update = false;
             bool opChanged;
             int oldStereoOp, newStereoOp;
-            bool newStereoMode;
             long oldGpuMemAllocation,oldGpuImageMem;
             int oldImageWidth,oldImageHeight;
             opChanged = settings.checkBoxCPU.Checked;
@@ -181,8 +180,7 @@ namespace Gui{
                     }
                     // Option 3 is SelectedIndex 2. Selecting it turns swapLR on, and moving to any
                     // other option turns it off, but only when the option actually changed.
-                    newStereoMode = (newStereoOp == 3);
-                    swapLR = newStereoMode;
+                    swapLR = (newStereoOp == 3);
                 }
                 // if any other value is updated that requires reinit, then update again
                 update = (Convert.ToInt32(settings.textBoxImageWidth.Text) > oldImageWidth) ? true : update;
@@ -670,23 +668,21 @@ namespace Gui{
 
         unsafe private void setActivePanel(PcvPanel newPanel) {
             pcvPanelActive = newPanel;
-            PcvPanel p1 = pcvPanel;
             // Only the two view panels are recognised. Any other panel becomes pcvPanelActive, but
             // view, thread and view id stay as they were.
-            if (newPanel == p1) {
-                view = (uint)p1.rp.view;
+            if (newPanel == pcvPanel) {
+                view = (uint)pcvPanel.rp.view;
                 oglThreadActive = oglThread;
                 activeViewId = 0;
                 pcvPanel2.isActive = false;
                 pcvPanel.isActive = true;
             }
             else {
-                PcvPanel p2 = pcvPanel2;
-                if (newPanel == p2) {
-                    view = (uint)p2.rp.view;
+                if (newPanel == pcvPanel2) {
+                    view = (uint)pcvPanel2.rp.view;
                     oglThreadActive = oglThread2;
                     activeViewId = 1;
-                    p1.isActive = false;
+                    pcvPanel.isActive = false;
                     pcvPanel2.isActive = true;
                 }
             }
@@ -798,13 +794,11 @@ namespace Gui{
                 splitContainer1.Panel2Collapsed = true;
                 pcvPanel.BorderStyle = BorderStyle.None;
                 panelView_Resize(this, new EventArgs());
-                ThreadOpenGLParams tp = new ThreadOpenGLParams();
                 // The second view's GL thread is allowed to finish before the second panel is
                 // hidden.
                 oglThread2.waitIdle();
             }
             else {
-                ThreadOpenGLParams tp = new ThreadOpenGLParams();
                 // Both GL threads must be idle before the second view is shown again and the
                 // layout rebuilds its context.
                 oglThread.waitIdle();

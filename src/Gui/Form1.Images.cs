@@ -264,8 +264,7 @@ public partial class Form1 : Form
                 this.toggleToolbarshiftescToolStripMenuItem_Click(sender, e);
             }
 
-            IntPtr handle = this.Handle;
-            HWND__* hwnd = (HWND__*) handle.ToPointer();
+            HWND__* hwnd = (HWND__*) this.Handle.ToPointer();
             Module1.ReleaseDC(hwnd, Module1.GetDC(hwnd));
             // -16 is GWL_STYLE, the window style word.
             uint style = (uint)Module1.GetWindowLongW(hwnd, -16);
@@ -297,10 +296,7 @@ public partial class Form1 : Form
                 this.toggleToolbarshiftescToolStripMenuItem_Click(sender, e);
             }
 
-            IntPtr handle = this.Handle;
-            HWND__* hwnd = (HWND__*) handle.ToPointer();
-            int SCREEN_WIDTH = Module1.GetSystemMetrics(0);
-            int SCREEN_HEIGHT = Module1.GetSystemMetrics(1);
+            HWND__* hwnd = (HWND__*) this.Handle.ToPointer();
 
             this.updateEnabled = true;
             Module1.SetWindowLongPtrW(hwnd, -16, Module1.rg);
@@ -323,38 +319,32 @@ public partial class Form1 : Form
     /// </summary>
     private void checkBoxCam0_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 0;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam0.Checked);
+        Module1.pcvSetCameraEnable(0, this.checkBoxCam0.Checked);
     }
 
     private void checkBoxCam1_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 1;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam1.Checked);
+        Module1.pcvSetCameraEnable(1, this.checkBoxCam1.Checked);
     }
 
     private void checkBoxCam2_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 2;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam2.Checked);
+        Module1.pcvSetCameraEnable(2, this.checkBoxCam2.Checked);
     }
 
     private void checkBoxCam3_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 3;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam3.Checked);
+        Module1.pcvSetCameraEnable(3, this.checkBoxCam3.Checked);
     }
 
     private void checkBoxCam4_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 4;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam4.Checked);
+        Module1.pcvSetCameraEnable(4, this.checkBoxCam4.Checked);
     }
 
     private void checkBoxCam5_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 5;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam5.Checked);
+        Module1.pcvSetCameraEnable(5, this.checkBoxCam5.Checked);
     }
 
     private CheckBox[] getCameraEnableCheckBoxes()
