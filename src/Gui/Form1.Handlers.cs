@@ -128,8 +128,7 @@ namespace Gui{
 
         private void toggeHorizonLock() {
             // This flips the check state of the menu item and keeps lockHorizon equal to it.
-            byte val = (byte)(lockHorizonToolStripMenuItem.Checked ? 0 : 1);
-            lockHorizonToolStripMenuItem.Checked = (val > 0);
+            lockHorizonToolStripMenuItem.Checked = !lockHorizonToolStripMenuItem.Checked;
             lockHorizon = (lockHorizonToolStripMenuItem.Checked);
         }
 
