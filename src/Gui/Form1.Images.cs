@@ -802,13 +802,7 @@ public partial class Form1 : Form
                     }
                     finally
                     {
-                        try
-                        {
-                            this.oglThread.Dispose();
-                        }
-                        finally
-                        {
-                        }
+                        this.oglThread.Dispose();
                     }
                 }
             }
