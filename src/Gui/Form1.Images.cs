@@ -353,8 +353,7 @@ public partial class Form1 : Form
     }
 
     /// <summary>
-    /// Bit i is set when camera i is enabled, so cameras 0 and 2 give 0b101 = 5. The &amp; 0x1f
-    /// keeps the shift count below 32.
+    /// Bit i is set when camera i is enabled, so cameras 0 and 2 give 0b101 = 5.
     /// </summary>
     private int getCameraEnableMask()
     {
@@ -364,7 +363,7 @@ public partial class Form1 : Form
         {
             if (checkBoxes[i].Checked)
             {
-                mask |= 1 << (i & 0x1f);
+                mask |= 1 << i;
             }
         }
         return mask;
