@@ -139,11 +139,11 @@ namespace Gui{
 
         private void settingsToolStripMenuItem_Click(object sender, EventArgs e) {
             bool update = false;
-            bool opChanged;
+            bool oldCpuRendering;
             int oldStereoOp, newStereoOp;
             long oldGpuMemAllocation,oldGpuImageMem;
             int oldImageWidth,oldImageHeight;
-            opChanged = settings.checkBoxCPU.Checked;
+            oldCpuRendering = settings.checkBoxCPU.Checked;
             // SelectedIndex is -1 when nothing is selected, so this value is at least 0. 0 means
             // no selection, and 1 and up are the combo entries.
             oldStereoOp = (settings.comboBoxStereoMode.SelectedIndex + 1);
@@ -169,7 +169,7 @@ namespace Gui{
                 newStereoOp = Math.Max(newStereoOp, 0);
                 update = false;
                 // A change to the checkBoxCPU setting in either direction requires a restart.
-                update = (opChanged == settings.checkBoxCPU.Checked) ? update : true;
+                update = (oldCpuRendering == settings.checkBoxCPU.Checked) ? update : true;
                 // it requires initializing a session again
                 if(oldStereoOp != newStereoOp) {
                     // Only a change into or out of stereo option 2 forces a restart. Any other
