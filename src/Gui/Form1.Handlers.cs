@@ -128,8 +128,7 @@ namespace Gui{
 
         private void toggeHorizonLock() {
             // This flips the check state of the menu item and keeps lockHorizon equal to it.
-            byte val = (byte)(lockHorizonToolStripMenuItem.Checked ? 0 : 1);
-            lockHorizonToolStripMenuItem.Checked = (val > 0);
+            lockHorizonToolStripMenuItem.Checked = !lockHorizonToolStripMenuItem.Checked;
             lockHorizon = (lockHorizonToolStripMenuItem.Checked);
         }
 
@@ -140,12 +139,11 @@ namespace Gui{
 
         private void settingsToolStripMenuItem_Click(object sender, EventArgs e) {
             bool update = false;
-            bool opChanged;
+            bool oldCpuRendering;
             int oldStereoOp, newStereoOp;
-            bool newStereoMode;
             long oldGpuMemAllocation,oldGpuImageMem;
             int oldImageWidth,oldImageHeight;
-            opChanged = settings.checkBoxCPU.Checked;
+            oldCpuRendering = settings.checkBoxCPU.Checked;
             // SelectedIndex is -1 when nothing is selected, so this value is at least 0. 0 means
             // no selection, and 1 and up are the combo entries.
             oldStereoOp = (settings.comboBoxStereoMode.SelectedIndex + 1);
@@ -171,7 +169,7 @@ namespace Gui{
                 newStereoOp = Math.Max(newStereoOp, 0);
                 update = false;
                 // A change to the checkBoxCPU setting in either direction requires a restart.
-                update = (opChanged == settings.checkBoxCPU.Checked) ? update : true;
+                update = (oldCpuRendering == settings.checkBoxCPU.Checked) ? update : true;
                 // it requires initializing a session again
                 if(oldStereoOp != newStereoOp) {
                     // Only a change into or out of stereo option 2 forces a restart. Any other
@@ -181,8 +179,7 @@ namespace Gui{
                     }
                     // Option 3 is SelectedIndex 2. Selecting it turns swapLR on, and moving to any
                     // other option turns it off, but only when the option actually changed.
-                    newStereoMode = (newStereoOp == 3);
-                    swapLR = newStereoMode;
+                    swapLR = (newStereoOp == 3);
                 }
                 // if any other value is updated that requires reinit, then update again
                 update = (Convert.ToInt32(settings.textBoxImageWidth.Text) > oldImageWidth) ? true : update;
@@ -584,8 +581,8 @@ namespace Gui{
                 PointExport.writePosition(settings.textBoxRecordDir.Text,
                     camera2.camPos,
                     camera2.rotMatrix,
-                    (int)camera1.trjIndex,
-                    (int)camera1.poleIndex,
+                    camera1.trjIndex,
+                    camera1.poleIndex,
                     camera1.polePos
                 );
             } else {
@@ -670,23 +667,21 @@ namespace Gui{
 
         unsafe private void setActivePanel(PcvPanel newPanel) {
             pcvPanelActive = newPanel;
-            PcvPanel p1 = pcvPanel;
             // Only the two view panels are recognised. Any other panel becomes pcvPanelActive, but
             // view, thread and view id stay as they were.
-            if (newPanel == p1) {
-                view = (uint)p1.rp.view;
+            if (newPanel == pcvPanel) {
+                view = (uint)pcvPanel.rp.view;
                 oglThreadActive = oglThread;
                 activeViewId = 0;
                 pcvPanel2.isActive = false;
                 pcvPanel.isActive = true;
             }
             else {
-                PcvPanel p2 = pcvPanel2;
-                if (newPanel == p2) {
-                    view = (uint)p2.rp.view;
+                if (newPanel == pcvPanel2) {
+                    view = (uint)pcvPanel2.rp.view;
                     oglThreadActive = oglThread2;
                     activeViewId = 1;
-                    p1.isActive = false;
+                    pcvPanel.isActive = false;
                     pcvPanel2.isActive = true;
                 }
             }
@@ -699,7 +694,7 @@ namespace Gui{
             // The selected view copies the active state right after setActivePanel, so all five
             // fields describe the same panel.
             selectedViewId = activeViewId; 
-            viewSelected = (uint)view;
+            viewSelected = view;
             pcvPanelSelected = pcvPanelActive;
             oglThreadSelected = oglThreadActive;
             setTabsForSelectedView();
@@ -798,13 +793,11 @@ namespace Gui{
                 splitContainer1.Panel2Collapsed = true;
                 pcvPanel.BorderStyle = BorderStyle.None;
                 panelView_Resize(this, new EventArgs());
-                ThreadOpenGLParams tp = new ThreadOpenGLParams();
                 // The second view's GL thread is allowed to finish before the second panel is
                 // hidden.
                 oglThread2.waitIdle();
             }
             else {
-                ThreadOpenGLParams tp = new ThreadOpenGLParams();
                 // Both GL threads must be idle before the second view is shown again and the
                 // layout rebuilds its context.
                 oglThread.waitIdle();

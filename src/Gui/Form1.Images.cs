@@ -15,8 +15,8 @@ public partial class Form1 : Form
     {
         // The slider holds a percentage, so 100 gives a label scale of 1.0 and 50 gives 0.5. Both
         // panels get the same factor so their labels match.
-        this.pcvPanel.vectorModelArray.labelScaling = ((float) this.trackBarLabelSize.Value) * 0.01f;
-        this.pcvPanel2.vectorModelArray.labelScaling = ((float) this.trackBarLabelSize.Value) * 0.01f;
+        this.pcvPanel.vectorModelArray.labelScaling = this.trackBarLabelSize.Value * 0.01f;
+        this.pcvPanel2.vectorModelArray.labelScaling = this.trackBarLabelSize.Value * 0.01f;
         this.renderPCV(true, false, true, true);
         // The settings store the raw slider integer, not the scaled factor.
         settings.labelScaling = this.trackBarLabelSize.Value;
@@ -110,7 +110,7 @@ public partial class Form1 : Form
         int layerForCode = this.createLayerForCode(shapes[0].featureCode);
         if (this.getFeatureAttributes(shapes[0], false))
         {
-            for (i = 1; i < ((int) shapes.Length); i++)
+            for (i = 1; i < shapes.Length; i++)
             {
                 shapes[i].color = shapes[0].color;
                 shapes[i].weight = shapes[0].weight;
@@ -123,7 +123,7 @@ public partial class Form1 : Form
         int refDrawLength = this.refDraw[layerForCode].Length;
         if (refDrawLength > 0)
         {
-            int oldLength = (int) shapes.Length;
+            int oldLength = shapes.Length;
             int newLength = oldLength + refDrawLength;
             // Array.Resize allocates a new array for the local reference, so the caller's array
             // keeps its length.
@@ -155,10 +155,10 @@ public partial class Form1 : Form
     private int getLayerForCode(string code)
     {
         int layer = -1;
-        for (int i = 2; i < ((int) this.refDraw.Length); i++)
+        for (int i = 2; i < this.refDraw.Length; i++)
         {
             AfterDraw[] layerShapes = this.refDraw[i];
-            if (((layerShapes != null) && (((int) layerShapes.Length) > 0)) && (code.CompareTo(layerShapes[0].featureCode) == 0))
+            if (((layerShapes != null) && (layerShapes.Length > 0)) && (code.CompareTo(layerShapes[0].featureCode) == 0))
             {
                 layer = i;
                 break;
@@ -176,7 +176,7 @@ public partial class Form1 : Form
         int layerForCode = this.getLayerForCode(code);
         if (layerForCode == -1)
         {
-            layerForCode = ((int) this.refDraw.Length);
+            layerForCode = this.refDraw.Length;
             Array.Resize<AfterDraw[]>(ref this.refDraw, layerForCode + 1);
             this.refDraw[layerForCode] = new AfterDraw[0];
         }
@@ -264,8 +264,7 @@ public partial class Form1 : Form
                 this.toggleToolbarshiftescToolStripMenuItem_Click(sender, e);
             }
 
-            IntPtr handle = this.Handle;
-            HWND__* hwnd = (HWND__*) handle.ToPointer();
+            HWND__* hwnd = (HWND__*) this.Handle.ToPointer();
             Module1.ReleaseDC(hwnd, Module1.GetDC(hwnd));
             // -16 is GWL_STYLE, the window style word.
             uint style = (uint)Module1.GetWindowLongW(hwnd, -16);
@@ -297,10 +296,7 @@ public partial class Form1 : Form
                 this.toggleToolbarshiftescToolStripMenuItem_Click(sender, e);
             }
 
-            IntPtr handle = this.Handle;
-            HWND__* hwnd = (HWND__*) handle.ToPointer();
-            int SCREEN_WIDTH = Module1.GetSystemMetrics(0);
-            int SCREEN_HEIGHT = Module1.GetSystemMetrics(1);
+            HWND__* hwnd = (HWND__*) this.Handle.ToPointer();
 
             this.updateEnabled = true;
             Module1.SetWindowLongPtrW(hwnd, -16, Module1.rg);
@@ -323,38 +319,32 @@ public partial class Form1 : Form
     /// </summary>
     private void checkBoxCam0_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 0;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam0.Checked);
+        Module1.pcvSetCameraEnable(0, this.checkBoxCam0.Checked);
     }
 
     private void checkBoxCam1_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 1;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam1.Checked);
+        Module1.pcvSetCameraEnable(1, this.checkBoxCam1.Checked);
     }
 
     private void checkBoxCam2_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 2;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam2.Checked);
+        Module1.pcvSetCameraEnable(2, this.checkBoxCam2.Checked);
     }
 
     private void checkBoxCam3_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 3;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam3.Checked);
+        Module1.pcvSetCameraEnable(3, this.checkBoxCam3.Checked);
     }
 
     private void checkBoxCam4_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 4;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam4.Checked);
+        Module1.pcvSetCameraEnable(4, this.checkBoxCam4.Checked);
     }
 
     private void checkBoxCam5_CheckedChanged(object sender, EventArgs e)
     {
-        uint cameraId = 5;
-        Module1.pcvSetCameraEnable(cameraId, this.checkBoxCam5.Checked);
+        Module1.pcvSetCameraEnable(5, this.checkBoxCam5.Checked);
     }
 
     private CheckBox[] getCameraEnableCheckBoxes()
@@ -363,18 +353,17 @@ public partial class Form1 : Form
     }
 
     /// <summary>
-    /// Bit i is set when camera i is enabled, so cameras 0 and 2 give 0b101 = 5. The &amp; 0x1f
-    /// keeps the shift count below 32.
+    /// Bit i is set when camera i is enabled, so cameras 0 and 2 give 0b101 = 5.
     /// </summary>
     private int getCameraEnableMask()
     {
         CheckBox[] checkBoxes = this.getCameraEnableCheckBoxes();
         int mask = 0;
-        for (int i = 0; i < ((int) checkBoxes.Length); i++)
+        for (int i = 0; i < checkBoxes.Length; i++)
         {
             if (checkBoxes[i].Checked)
             {
-                mask |= 1 << (i & 0x1f);
+                mask |= 1 << i;
             }
         }
         return mask;
@@ -555,7 +544,7 @@ public partial class Form1 : Form
         if (MessageBox.Show("Operation will overwrite the existing file(s) - proceed?", "Confirm", MessageBoxButtons.YesNo) == DialogResult.Yes)
         {
             CheckBox[] checkBoxes = this.getCameraEnableCheckBoxes();
-            for (int i = 0; i < ((int) checkBoxes.Length); i++)
+            for (int i = 0; i < checkBoxes.Length; i++)
             {
                 // Saves every camera whose checkbox is Enabled, whether or not it is checked.
                 if (checkBoxes[i].Enabled)
@@ -785,9 +774,9 @@ public partial class Form1 : Form
     }
 
     /// <summary>
-    /// Each step runs in the finally of the one before, so a throw still lets the rest run: atc,
-    /// then the base form, then oglThread2, then oglThread. The finalizer path touches only the
-    /// base form.
+    /// Each step runs in the finally of the one before, so a throw still lets the rest run:
+    /// releaseResources, then the base form, then oglThread2, then oglThread. The finalizer path
+    /// touches only the base form.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -796,7 +785,7 @@ public partial class Form1 : Form
         {
             try
             {
-                this.atc();
+                this.releaseResources();
             }
             finally
             {
@@ -808,17 +797,11 @@ public partial class Form1 : Form
                 {
                     try
                     {
-                        ((IDisposable) this.oglThread2).Dispose();
+                        this.oglThread2.Dispose();
                     }
                     finally
                     {
-                        try
-                        {
-                            ((IDisposable) this.oglThread).Dispose();
-                        }
-                        finally
-                        {
-                        }
+                        this.oglThread.Dispose();
                     }
                 }
             }
