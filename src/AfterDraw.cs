@@ -150,7 +150,7 @@ public unsafe partial class AfterDraw : IDisposable
     /// </summary>
     private unsafe void destroy()
     {
-        Module1.delete((void*)camInitial);
+        Module1.delete(camInitial);
     }
 
     /// <summary>
@@ -452,7 +452,7 @@ public unsafe partial class AfterDraw : IDisposable
     public bool checkCursorOnListProjection(int x, int y)
     {
         int iPointIndex = 0;
-        float scoreBest = (float)1E+09;
+        float scoreBest = 1E+09f;
 
         for (int i = 0; i < this.digiPoints.Length; i += this.thinnerConstant)
         {

@@ -48,18 +48,18 @@ internal class Utility
 	/// </summary>
 	public static unsafe void getColorComponentsF(Single* alpha, Single* red, Single* green, Single* blue, uint color) /* rgb <-->iColor */
 	{
-		*alpha = (uint)(color >> 24) / 255f;
-		*red = ((uint)(color >> 16) & 255) / 255f;
-		*green = ((uint)(color >> 8) & 255) / 255f;
-		*blue = ((uint)(color) & 255) / 255f;
+		*alpha = (color >> 24) / 255f;
+		*red = ((color >> 16) & 255) / 255f;
+		*green = ((color >> 8) & 255) / 255f;
+		*blue = (color & 255) / 255f;
 	}
 
 	public static unsafe void getColorComponents(uint* alpha, uint* red, uint* green, uint* blue, uint color) /* rgb <-->iColor */
 	{
-		*alpha = (uint)color >> 24;
-		*red = (uint)color >> 16 & 255;
-		*green = (uint)color >> 8 & 255;
-		*blue = (uint)color & 255;
+		*alpha = color >> 24;
+		*red = color >> 16 & 255;
+		*green = color >> 8 & 255;
+		*blue = color & 255;
 	}
 
 	/// <summary>
@@ -80,7 +80,7 @@ internal class Utility
 		ulong state = bitMask;
 		for (int i = 0; i < 64; i++)
 		{
-			if ((state & ((ulong)1)) != 0)
+			if ((state & 1) != 0)
 			{
 				if (position == k)
 					return (ulong)i;
