@@ -314,10 +314,9 @@ public unsafe partial class AfterDraw : IDisposable
     {
         if (this.undoLastOpUndo)
         {
-            int undoIdx = this.undoIndex;
-            if (undoIdx >= 0)
+            if (this.undoIndex >= 0)
             {
-                this.undoIndex = undoIdx + 1;
+                this.undoIndex++;
             }
         }
         this.undoLastOpUndo = false;
@@ -370,15 +369,13 @@ public unsafe partial class AfterDraw : IDisposable
     {
 
         this.addDigitizedPoint(point, this.color);
-        Point3Dm[] arr = this.digiPoints;
-        int num = arr.Length;
-        Point3Dm point2 = arr[num - 1];
-        for (int i = num - 2; i >= index; i--)
+        int length = this.digiPoints.Length;
+        Point3Dm inserted = this.digiPoints[length - 1];
+        for (int i = length - 2; i >= index; i--)
         {
-            arr = this.digiPoints;
-            arr[i + 1] = arr[i];
+            this.digiPoints[i + 1] = this.digiPoints[i];
         }
-        this.digiPoints[index] = point2;
+        this.digiPoints[index] = inserted;
     }
 
     /// <summary>
@@ -458,11 +455,8 @@ public unsafe partial class AfterDraw : IDisposable
         {
             Point3Dm pointIter = this.digiPoints[i];
 
-            float xDiffF = (float)pointIter.xl - (float)(x);
-            float yDiffF = (float)pointIter.ylr - (float)(y);
-
-            double xDiff = xDiffF;
-            double yDiff = yDiffF;
+            double xDiff = (float)pointIter.xl - (float)x;
+            double yDiff = (float)pointIter.ylr - (float)y;
 
             float scoreIter = (float)(xDiff * xDiff + yDiff * yDiff);
             if (scoreIter < scoreBest)

@@ -4,8 +4,7 @@ internal class Utility
 {
 	public static unsafe bool getBitMask(uint tgt, uint bitMaskValue)
 	{
-		bool ergebnis = ((tgt & bitMaskValue) != 0);
-		return ergebnis;
+		return (tgt & bitMaskValue) != 0;
 	}
 	public static unsafe void setBitMask(uint* tgt, uint bitMaskValue, bool enable)
 	{
