@@ -591,7 +591,7 @@ public unsafe partial class AfterDraw : IDisposable
 
     public bool isSingleShot()
     {
-        return this.isChain ? false : true;
+        return !this.isChain;
     }
 
     /// <summary>
