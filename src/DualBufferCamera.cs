@@ -66,14 +66,13 @@ public partial class DualBufferCamera
 		eDiff = 0;
 		e0 = 0;
 		ek = 1;
-		double[] temp;
-		temp = rotMatrix = new double[9];
+		rotMatrix = new double[9];
 		viewersRotMatrix = new double[9];
 		trjRotMatrix = new double[9];
 		lockedRotMatrix = new double[9];
 		deltaRotMatrix = new double[9];
 		// rotMatrix stores camX, camY and camZ as its columns.
-		matrixFromBase(temp, camX, camY, camZ);
+		matrixFromBase(rotMatrix, camX, camY, camZ);
 		cameraMovementType = CameraMovementType.MatrixUnknown;
 	}
 
@@ -94,11 +93,9 @@ public partial class DualBufferCamera
 		double p = trj[poleIndex, 5];
 		double r = trj[poleIndex, 6];
 
-		double[] trjR = trjRotMatrix;
-		double[] matrix = getBaseForTrjectory();
 		// Angles go in as (-pitch, heading, -roll), the same order createTrjRotMatrix builds.
-		createRotMatrix(trjR, -p, h, -r);
-		matrixTransform(trjR, trjR, matrix);
+		createRotMatrix(trjRotMatrix, -p, h, -r);
+		matrixTransform(trjRotMatrix, trjRotMatrix, getBaseForTrjectory());
 
 		for (int i = 0; i < 9; i++) rotMatrix[i] = trjRotMatrix[i];
 		baseFromMatrix(camX, camY, camZ, rotMatrix);
@@ -220,8 +217,6 @@ public partial class DualBufferCamera
 			trjPos[1] = trj[i1, 1] + dy;
 			trjPos[2] = trj[i1, 2] + dz;
 
-			double[] tmp;
-
 			dt = dh - -trj[i1, 4];
 			if (dt > 180)
 			{
@@ -253,40 +248,28 @@ public partial class DualBufferCamera
 			}
 			trjPos[6] = dt;
 
-			tmp = lastTrjPos;
-			dy = trjPos[1] - tmp[1];
-			dz = trjPos[2] - tmp[2]; 
+			dy = trjPos[1] - lastTrjPos[1];
+			dz = trjPos[2] - lastTrjPos[2]; 
 			// Moves by the change since the last sample, not to it, so any offset the viewer has
 			// added is kept. Height change is scaled by ek.
-			camPos[0] += (trjPos[0] - tmp[0]);
+			camPos[0] += (trjPos[0] - lastTrjPos[0]);
 			camPos[1] += dy;
 			camPos[2] += ek * dz;
 
-			double[] invManext;
-			double[] res;
-			res = new double[9];
-			double[] from = rotMatrix;
-			double[] old = trjRotMatrix;
-			invManext = viewersRotMatrix;
-			// old is trjRotMatrix itself. The viewer's offset from the trajectory must be captured
-			// before that matrix is overwritten just below.
-			matrixTranspose(res, old);
-			matrixTransform(invManext, from, res);
+			double[] res = new double[9];
+			// The viewer's offset from the trajectory must be captured before trjRotMatrix is
+			// overwritten just below.
+			matrixTranspose(res, trjRotMatrix);
+			matrixTransform(viewersRotMatrix, rotMatrix, res);
 			double r = trjPos[6];
 			double h = trjPos[5];
 			double p = trjPos[4];
-			int i;
-			double[] newMatrix;//new TRJMatrix
-			tmp = trjRotMatrix;
-			res = getBaseForTrjectory();
-			createRotMatrix(tmp, -h, p, -r);
-			matrixTransform(tmp, tmp, res);
-			newMatrix = trjRotMatrix;
-			tmp = rotMatrix;
-			for (i = 0; i < 9; ++i)
-				tmp[i] = newMatrix[i];
+			createRotMatrix(trjRotMatrix, -h, p, -r);
+			matrixTransform(trjRotMatrix, trjRotMatrix, getBaseForTrjectory());
+			for (int i = 0; i < 9; ++i)
+				rotMatrix[i] = trjRotMatrix[i];
 			// Reapplies the viewer's offset to the new trajectory orientation.
-			matrixTransform(from, invManext, old);
+			matrixTransform(rotMatrix, viewersRotMatrix, trjRotMatrix);
 			
 			poleIndex = i2;
 			lastTrjPos = trjPos;
@@ -349,8 +332,7 @@ public partial class DualBufferCamera
       {
 			double[] temp = new double[9];
 			createRotMatrix(temp, dx, dy, dz);
-         double[] _out = rotMatrix;
-			matrixTransform(_out, temp, rotMatrix);
+			matrixTransform(rotMatrix, temp, rotMatrix);
       }
 
       // Rebuilds the basis from the rotated unit axes, then makes Y equal to Z × X. This keeps the
@@ -409,7 +391,7 @@ public partial class DualBufferCamera
 		double[] ez;
 		double[] ex = new double[3];
 		double[] ey = new double[3];
-		double vx, vy, l;
+		double vx, vy;
 
 		matrixTranspose(matrix, rotMatrix);
 
