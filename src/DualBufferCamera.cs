@@ -42,7 +42,6 @@ public partial class DualBufferCamera
 			camPos[i] = src.camPos[i];
 			camX[i] = src.camX[i];
 			camY[i] = src.camY[i];
-			camY[i] = src.camY[i];
 			camZ[i] = src.camZ[i];
 		}
 		for (int i = 0; i < 9; i++)
@@ -755,7 +754,6 @@ public partial class DualBufferCamera
 		{
 			camPos[i] = d2.camPos[i];
 			camX[i] = d2.camX[i];
-			camY[i] = d2.camY[i];
 			camY[i] = d2.camY[i];
 			camZ[i] = d2.camZ[i];
 		}
