@@ -216,7 +216,7 @@ public partial class DualBufferCamera
 			trjPos[1] = trj[i1, 1] + dy;
 			trjPos[2] = trj[i1, 2] + dz;
 
-			dt = dh - -trj[i1, 4];
+			dt = dh + trj[i1, 4];
 			if (dt > 180)
 			{
 				dt -= 360;
@@ -226,7 +226,7 @@ public partial class DualBufferCamera
 				dt += 360;
 			}
 			trjPos[4] = dt;
-			dt = dpitch - -trj[i1, 5];
+			dt = dpitch + trj[i1, 5];
 			if (dt > 90)
 			{
 				dt -= 180;
@@ -236,7 +236,7 @@ public partial class DualBufferCamera
 				dt += 180;
 			}
 			trjPos[5] = dt;
-			dt = dr - -trj[i1, 6];
+			dt = dr + trj[i1, 6];
 			if (dt > 180)
 			{
 				dt -= 360;
@@ -716,8 +716,8 @@ public partial class DualBufferCamera
 
 	public static double angleSum(double a1_deg, double a2_deg, double limit_deg)
 	{
-		// Subtracting a negated value is a sum, wrapped like angleDiff.
-		double a = a1_deg - -a2_deg;
+		// Wrapped like angleDiff.
+		double a = a1_deg + a2_deg;
 		if (a > limit_deg)
 		{
 			a -= 2.0f * limit_deg;
