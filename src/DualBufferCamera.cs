@@ -28,7 +28,7 @@ public partial class DualBufferCamera
 
 	public double polePos;
 	public float e0;
-	public float ek;
+	public float heightScale;
 	public float eDiff;
 	public int poleIndex;
 	public int trjCnt;
@@ -64,7 +64,7 @@ public partial class DualBufferCamera
 		trjAttached = false;
 		eDiff = 0;
 		e0 = 0;
-		ek = 1;
+		heightScale = 1;
 		rotMatrix = new double[9];
 		viewersRotMatrix = new double[9];
 		trjRotMatrix = new double[9];
@@ -250,20 +250,20 @@ public partial class DualBufferCamera
 			dy = trjPos[1] - lastTrjPos[1];
 			dz = trjPos[2] - lastTrjPos[2]; 
 			// Moves by the change since the last sample, not to it, so any offset the viewer has
-			// added is kept. Height change is scaled by ek.
+			// added is kept. Height change is scaled by heightScale.
 			camPos[0] += (trjPos[0] - lastTrjPos[0]);
 			camPos[1] += dy;
-			camPos[2] += ek * dz;
+			camPos[2] += heightScale * dz;
 
 			double[] res = new double[9];
 			// The viewer's offset from the trajectory must be captured before trjRotMatrix is
 			// overwritten just below.
 			matrixTranspose(res, trjRotMatrix);
 			matrixTransform(viewersRotMatrix, rotMatrix, res);
-			double r = trjPos[6];
-			double h = trjPos[5];
-			double p = trjPos[4];
-			createRotMatrix(trjRotMatrix, -h, p, -r);
+			double roll = trjPos[6];
+			double pitch = trjPos[5];
+			double heading = trjPos[4];
+			createRotMatrix(trjRotMatrix, -pitch, heading, -roll);
 			matrixTransform(trjRotMatrix, trjRotMatrix, getBaseForTrjectory());
 			for (int i = 0; i < 9; ++i)
 				rotMatrix[i] = trjRotMatrix[i];
