@@ -357,15 +357,15 @@ public partial class DualBufferCamera
 
 	public void matrixUpdateFromRotMatrix()
 	{
-		int i2 = 0;
+		int j = 0;
 
 		// k takes the values 2, 5 and 8: column j of rotMatrix goes into component j of each axis.
 		for (int k = 2; k < 11; k += 3)
 		{
-			this.camX[i2] = this.rotMatrix[k - 2];
-			this.camY[i2] = this.rotMatrix[k - 1];
-			this.camZ[i2] = this.rotMatrix[k];
-			++i2;
+			this.camX[j] = this.rotMatrix[k - 2];
+			this.camY[j] = this.rotMatrix[k - 1];
+			this.camZ[j] = this.rotMatrix[k];
+			++j;
 		}
 	}
 
@@ -569,53 +569,53 @@ public partial class DualBufferCamera
 	/// </summary>
 	public static void createRotMatrix(double[] outMatrix, double dx, double dy, double dz)
 	{
-		double[] tmp1 = new double[9];
-		double[] tmp2 = new double[9];
-		double[] tmp3 = new double[9];
+		double[] rotX = new double[9];
+		double[] rotY = new double[9];
+		double[] rotZ = new double[9];
 		double deg2rad = Math.Acos(-1) / 180.0f;
 
 		dx *= deg2rad;
 		dy *= deg2rad;
 		dz *= deg2rad;
 
-      tmp1[0] = 1;
-      tmp1[1] = 0;
-      tmp1[2] = 0;
-      tmp1[3] = 0;
+      rotX[0] = 1;
+      rotX[1] = 0;
+      rotX[2] = 0;
+      rotX[3] = 0;
       double cosDx = Math.Cos(dx);
-      tmp1[4] = cosDx;
+      rotX[4] = cosDx;
       double sinDx = Math.Sin(dx);
-      tmp1[5] = -sinDx;
-      tmp1[6] = 0;
-      tmp1[7] = sinDx;
-      tmp1[8] = cosDx;
+      rotX[5] = -sinDx;
+      rotX[6] = 0;
+      rotX[7] = sinDx;
+      rotX[8] = cosDx;
 
       double cosDy = Math.Cos(dy);
-      tmp2[0] = cosDy;
-      tmp2[1] = 0;
+      rotY[0] = cosDy;
+      rotY[1] = 0;
       double sinDy = Math.Sin(dy);
-      tmp2[2] = sinDy;
-      tmp2[3] = 0;
-      tmp2[4] = 1;
-      tmp2[5] = 0;
-      tmp2[6] = -sinDy;
-      tmp2[7] = 0;
-      tmp2[8] = cosDy;
+      rotY[2] = sinDy;
+      rotY[3] = 0;
+      rotY[4] = 1;
+      rotY[5] = 0;
+      rotY[6] = -sinDy;
+      rotY[7] = 0;
+      rotY[8] = cosDy;
 
       double cosDz = Math.Cos(dz);
-      tmp3[0] = cosDz;
+      rotZ[0] = cosDz;
       double sinDz = Math.Sin(dz);
-      tmp3[1] = -sinDz;
-      tmp3[2] = 0;
-      tmp3[3] = sinDz;
-      tmp3[4] = cosDz;
-      tmp3[5] = 0;
-      tmp3[6] = 0;
-      tmp3[7] = 0;
-      tmp3[8] = 1;
+      rotZ[1] = -sinDz;
+      rotZ[2] = 0;
+      rotZ[3] = sinDz;
+      rotZ[4] = cosDz;
+      rotZ[5] = 0;
+      rotZ[6] = 0;
+      rotZ[7] = 0;
+      rotZ[8] = 1;
 
-      matrixTransform(outMatrix, tmp1, tmp2);
-		matrixTransform(outMatrix, tmp3, outMatrix);
+      matrixTransform(outMatrix, rotX, rotY);
+		matrixTransform(outMatrix, rotZ, outMatrix);
 	}
 
    public static void createTrjRotMatrix(double[] outMatrix, double pitch, double head, double roll)
