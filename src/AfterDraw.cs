@@ -358,7 +358,6 @@ public unsafe partial class AfterDraw : IDisposable
     {
 
         this.addDigitizedPoint(point, this.color);
-        return;
     }
 
     /// <summary>

@@ -637,7 +637,7 @@ public partial class DualBufferCamera
 		if (inv == 0)
 		{
          // added to not leave trailers in degenerated case
-			vec[0] = Math.Sqrt(1); 
+			vec[0] = 1;
 		}
 		else
 		{
