@@ -150,7 +150,7 @@ public unsafe partial class AfterDraw : IDisposable
     /// </summary>
     private unsafe void destroy()
     {
-        Module1.delete((void*)camInitial);
+        Module1.delete(camInitial);
     }
 
     /// <summary>
@@ -314,10 +314,9 @@ public unsafe partial class AfterDraw : IDisposable
     {
         if (this.undoLastOpUndo)
         {
-            int undoIdx = this.undoIndex;
-            if (undoIdx >= 0)
+            if (this.undoIndex >= 0)
             {
-                this.undoIndex = undoIdx + 1;
+                this.undoIndex++;
             }
         }
         this.undoLastOpUndo = false;
@@ -359,7 +358,6 @@ public unsafe partial class AfterDraw : IDisposable
     {
 
         this.addDigitizedPoint(point, this.color);
-        return;
     }
 
     /// <summary>
@@ -370,15 +368,13 @@ public unsafe partial class AfterDraw : IDisposable
     {
 
         this.addDigitizedPoint(point, this.color);
-        Point3Dm[] arr = this.digiPoints;
-        int num = arr.Length;
-        Point3Dm point2 = arr[num - 1];
-        for (int i = num - 2; i >= index; i--)
+        int length = this.digiPoints.Length;
+        Point3Dm inserted = this.digiPoints[length - 1];
+        for (int i = length - 2; i >= index; i--)
         {
-            arr = this.digiPoints;
-            arr[i + 1] = arr[i];
+            this.digiPoints[i + 1] = this.digiPoints[i];
         }
-        this.digiPoints[index] = point2;
+        this.digiPoints[index] = inserted;
     }
 
     /// <summary>
@@ -452,17 +448,14 @@ public unsafe partial class AfterDraw : IDisposable
     public bool checkCursorOnListProjection(int x, int y)
     {
         int iPointIndex = 0;
-        float scoreBest = (float)1E+09;
+        float scoreBest = 1E+09f;
 
         for (int i = 0; i < this.digiPoints.Length; i += this.thinnerConstant)
         {
             Point3Dm pointIter = this.digiPoints[i];
 
-            float xDiffF = (float)pointIter.xl - (float)(x);
-            float yDiffF = (float)pointIter.ylr - (float)(y);
-
-            double xDiff = xDiffF;
-            double yDiff = yDiffF;
+            double xDiff = (float)pointIter.xl - (float)x;
+            double yDiff = (float)pointIter.ylr - (float)y;
 
             float scoreIter = (float)(xDiff * xDiff + yDiff * yDiff);
             if (scoreIter < scoreBest)
@@ -597,7 +590,7 @@ public unsafe partial class AfterDraw : IDisposable
 
     public bool isSingleShot()
     {
-        return this.isChain ? false : true;
+        return !this.isChain;
     }
 
     /// <summary>

@@ -28,7 +28,7 @@ public partial class DualBufferCamera
 
 	public double polePos;
 	public float e0;
-	public float ek;
+	public float heightScale;
 	public float eDiff;
 	public int poleIndex;
 	public int trjCnt;
@@ -41,7 +41,6 @@ public partial class DualBufferCamera
 		{
 			camPos[i] = src.camPos[i];
 			camX[i] = src.camX[i];
-			camY[i] = src.camY[i];
 			camY[i] = src.camY[i];
 			camZ[i] = src.camZ[i];
 		}
@@ -65,15 +64,14 @@ public partial class DualBufferCamera
 		trjAttached = false;
 		eDiff = 0;
 		e0 = 0;
-		ek = 1;
-		double[] temp;
-		temp = rotMatrix = new double[9];
+		heightScale = 1;
+		rotMatrix = new double[9];
 		viewersRotMatrix = new double[9];
 		trjRotMatrix = new double[9];
 		lockedRotMatrix = new double[9];
 		deltaRotMatrix = new double[9];
 		// rotMatrix stores camX, camY and camZ as its columns.
-		matrixFromBase(temp, camX, camY, camZ);
+		matrixFromBase(rotMatrix, camX, camY, camZ);
 		cameraMovementType = CameraMovementType.MatrixUnknown;
 	}
 
@@ -94,11 +92,9 @@ public partial class DualBufferCamera
 		double p = trj[poleIndex, 5];
 		double r = trj[poleIndex, 6];
 
-		double[] trjR = trjRotMatrix;
-		double[] matrix = getBaseForTrjectory();
 		// Angles go in as (-pitch, heading, -roll), the same order createTrjRotMatrix builds.
-		createRotMatrix(trjR, -p, h, -r);
-		matrixTransform(trjR, trjR, matrix);
+		createRotMatrix(trjRotMatrix, -p, h, -r);
+		matrixTransform(trjRotMatrix, trjRotMatrix, getBaseForTrjectory());
 
 		for (int i = 0; i < 9; i++) rotMatrix[i] = trjRotMatrix[i];
 		baseFromMatrix(camX, camY, camZ, rotMatrix);
@@ -220,9 +216,7 @@ public partial class DualBufferCamera
 			trjPos[1] = trj[i1, 1] + dy;
 			trjPos[2] = trj[i1, 2] + dz;
 
-			double[] tmp;
-
-			dt = dh - -trj[i1, 4];
+			dt = dh + trj[i1, 4];
 			if (dt > 180)
 			{
 				dt -= 360;
@@ -232,7 +226,7 @@ public partial class DualBufferCamera
 				dt += 360;
 			}
 			trjPos[4] = dt;
-			dt = dpitch - -trj[i1, 5];
+			dt = dpitch + trj[i1, 5];
 			if (dt > 90)
 			{
 				dt -= 180;
@@ -242,7 +236,7 @@ public partial class DualBufferCamera
 				dt += 180;
 			}
 			trjPos[5] = dt;
-			dt = dr - -trj[i1, 6];
+			dt = dr + trj[i1, 6];
 			if (dt > 180)
 			{
 				dt -= 360;
@@ -253,40 +247,28 @@ public partial class DualBufferCamera
 			}
 			trjPos[6] = dt;
 
-			tmp = lastTrjPos;
-			dy = trjPos[1] - tmp[1];
-			dz = trjPos[2] - tmp[2]; 
+			dy = trjPos[1] - lastTrjPos[1];
+			dz = trjPos[2] - lastTrjPos[2]; 
 			// Moves by the change since the last sample, not to it, so any offset the viewer has
-			// added is kept. Height change is scaled by ek.
-			camPos[0] += (trjPos[0] - tmp[0]);
+			// added is kept. Height change is scaled by heightScale.
+			camPos[0] += (trjPos[0] - lastTrjPos[0]);
 			camPos[1] += dy;
-			camPos[2] += ek * dz;
+			camPos[2] += heightScale * dz;
 
-			double[] invManext;
-			double[] res;
-			res = new double[9];
-			double[] from = rotMatrix;
-			double[] old = trjRotMatrix;
-			invManext = viewersRotMatrix;
-			// old is trjRotMatrix itself. The viewer's offset from the trajectory must be captured
-			// before that matrix is overwritten just below.
-			matrixTranspose(res, old);
-			matrixTransform(invManext, from, res);
-			double r = trjPos[6];
-			double h = trjPos[5];
-			double p = trjPos[4];
-			int i;
-			double[] newMatrix;//new TRJMatrix
-			tmp = trjRotMatrix;
-			res = getBaseForTrjectory();
-			createRotMatrix(tmp, -h, p, -r);
-			matrixTransform(tmp, tmp, res);
-			newMatrix = trjRotMatrix;
-			tmp = rotMatrix;
-			for (i = 0; i < 9; ++i)
-				tmp[i] = newMatrix[i];
+			double[] res = new double[9];
+			// The viewer's offset from the trajectory must be captured before trjRotMatrix is
+			// overwritten just below.
+			matrixTranspose(res, trjRotMatrix);
+			matrixTransform(viewersRotMatrix, rotMatrix, res);
+			double roll = trjPos[6];
+			double pitch = trjPos[5];
+			double heading = trjPos[4];
+			createRotMatrix(trjRotMatrix, -pitch, heading, -roll);
+			matrixTransform(trjRotMatrix, trjRotMatrix, getBaseForTrjectory());
+			for (int i = 0; i < 9; ++i)
+				rotMatrix[i] = trjRotMatrix[i];
 			// Reapplies the viewer's offset to the new trajectory orientation.
-			matrixTransform(from, invManext, old);
+			matrixTransform(rotMatrix, viewersRotMatrix, trjRotMatrix);
 			
 			poleIndex = i2;
 			lastTrjPos = trjPos;
@@ -349,8 +331,7 @@ public partial class DualBufferCamera
       {
 			double[] temp = new double[9];
 			createRotMatrix(temp, dx, dy, dz);
-         double[] _out = rotMatrix;
-			matrixTransform(_out, temp, rotMatrix);
+			matrixTransform(rotMatrix, temp, rotMatrix);
       }
 
       // Rebuilds the basis from the rotated unit axes, then makes Y equal to Z × X. This keeps the
@@ -376,15 +357,15 @@ public partial class DualBufferCamera
 
 	public void matrixUpdateFromRotMatrix()
 	{
-		int i2 = 0;
+		int j = 0;
 
 		// k takes the values 2, 5 and 8: column j of rotMatrix goes into component j of each axis.
 		for (int k = 2; k < 11; k += 3)
 		{
-			this.camX[i2] = this.rotMatrix[k - 2];
-			this.camY[i2] = this.rotMatrix[k - 1];
-			this.camZ[i2] = this.rotMatrix[k];
-			++i2;
+			this.camX[j] = this.rotMatrix[k - 2];
+			this.camY[j] = this.rotMatrix[k - 1];
+			this.camZ[j] = this.rotMatrix[k];
+			++j;
 		}
 	}
 
@@ -409,7 +390,7 @@ public partial class DualBufferCamera
 		double[] ez;
 		double[] ex = new double[3];
 		double[] ey = new double[3];
-		double vx, vy, l;
+		double vx, vy;
 
 		matrixTranspose(matrix, rotMatrix);
 
@@ -588,53 +569,53 @@ public partial class DualBufferCamera
 	/// </summary>
 	public static void createRotMatrix(double[] outMatrix, double dx, double dy, double dz)
 	{
-		double[] tmp1 = new double[9];
-		double[] tmp2 = new double[9];
-		double[] tmp3 = new double[9];
+		double[] rotX = new double[9];
+		double[] rotY = new double[9];
+		double[] rotZ = new double[9];
 		double deg2rad = Math.Acos(-1) / 180.0f;
 
 		dx *= deg2rad;
 		dy *= deg2rad;
 		dz *= deg2rad;
 
-      tmp1[0] = 1;
-      tmp1[1] = 0;
-      tmp1[2] = 0;
-      tmp1[3] = 0;
+      rotX[0] = 1;
+      rotX[1] = 0;
+      rotX[2] = 0;
+      rotX[3] = 0;
       double cosDx = Math.Cos(dx);
-      tmp1[4] = cosDx;
+      rotX[4] = cosDx;
       double sinDx = Math.Sin(dx);
-      tmp1[5] = -sinDx;
-      tmp1[6] = 0;
-      tmp1[7] = sinDx;
-      tmp1[8] = cosDx;
+      rotX[5] = -sinDx;
+      rotX[6] = 0;
+      rotX[7] = sinDx;
+      rotX[8] = cosDx;
 
       double cosDy = Math.Cos(dy);
-      tmp2[0] = cosDy;
-      tmp2[1] = 0;
+      rotY[0] = cosDy;
+      rotY[1] = 0;
       double sinDy = Math.Sin(dy);
-      tmp2[2] = sinDy;
-      tmp2[3] = 0;
-      tmp2[4] = 1;
-      tmp2[5] = 0;
-      tmp2[6] = -sinDy;
-      tmp2[7] = 0;
-      tmp2[8] = cosDy;
+      rotY[2] = sinDy;
+      rotY[3] = 0;
+      rotY[4] = 1;
+      rotY[5] = 0;
+      rotY[6] = -sinDy;
+      rotY[7] = 0;
+      rotY[8] = cosDy;
 
       double cosDz = Math.Cos(dz);
-      tmp3[0] = cosDz;
+      rotZ[0] = cosDz;
       double sinDz = Math.Sin(dz);
-      tmp3[1] = -sinDz;
-      tmp3[2] = 0;
-      tmp3[3] = sinDz;
-      tmp3[4] = cosDz;
-      tmp3[5] = 0;
-      tmp3[6] = 0;
-      tmp3[7] = 0;
-      tmp3[8] = 1;
+      rotZ[1] = -sinDz;
+      rotZ[2] = 0;
+      rotZ[3] = sinDz;
+      rotZ[4] = cosDz;
+      rotZ[5] = 0;
+      rotZ[6] = 0;
+      rotZ[7] = 0;
+      rotZ[8] = 1;
 
-      matrixTransform(outMatrix, tmp1, tmp2);
-		matrixTransform(outMatrix, tmp3, outMatrix);
+      matrixTransform(outMatrix, rotX, rotY);
+		matrixTransform(outMatrix, rotZ, outMatrix);
 	}
 
    public static void createTrjRotMatrix(double[] outMatrix, double pitch, double head, double roll)
@@ -656,7 +637,7 @@ public partial class DualBufferCamera
 		if (inv == 0)
 		{
          // added to not leave trailers in degenerated case
-			vec[0] = Math.Sqrt(1); 
+			vec[0] = 1;
 		}
 		else
 		{
@@ -735,8 +716,8 @@ public partial class DualBufferCamera
 
 	public static double angleSum(double a1_deg, double a2_deg, double limit_deg)
 	{
-		// Subtracting a negated value is a sum, wrapped like angleDiff.
-		double a = a1_deg - -a2_deg;
+		// Wrapped like angleDiff.
+		double a = a1_deg + a2_deg;
 		if (a > limit_deg)
 		{
 			a -= 2.0f * limit_deg;
@@ -773,7 +754,6 @@ public partial class DualBufferCamera
 		{
 			camPos[i] = d2.camPos[i];
 			camX[i] = d2.camX[i];
-			camY[i] = d2.camY[i];
 			camY[i] = d2.camY[i];
 			camZ[i] = d2.camZ[i];
 		}
