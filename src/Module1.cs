@@ -32,7 +32,7 @@ public static unsafe partial class Module1
 	/// <summary>
 	/// Frees the spare depth buffer.
 	/// </summary>
-	public static void aqb(void* buffer)
+	public static void freeSpareDepthBuffer(void* buffer)
 	{
 		delete(buffer);
 	}

@@ -151,7 +151,7 @@ namespace Gui {
       private void releaseResources() {
          closeSpaceMouse();
          // Each native pointer is freed only when non-null.
-         if (spareDepthBuf!=null) Module1.aqb(spareDepthBuf);
+         if (spareDepthBuf!=null) Module1.freeSpareDepthBuffer(spareDepthBuf);
          if (components != null) components.Dispose();
          if (cursorValueFont != null) cursorValueFont.Dispose();
          if (camDelta12!=null) Module1.delete(camDelta12);
