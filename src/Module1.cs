@@ -11,7 +11,7 @@ public static unsafe partial class Module1
 	/// <summary>
 	/// The window style saved on entering full screen.
 	/// </summary>
-	public static uint rg;
+	public static uint savedWindowStyle;
 
 	public static void* @new(ulong size)
 	{

@@ -54,14 +54,14 @@ public static unsafe partial class Module1
 
 	/// <summary>
 	/// One "name = value" line for each plain value the engine stand-in keeps (not the GL
-	/// stand-in's gl* values nor the program's own window style rg).
+	/// stand-in's gl* values nor the program's own window style savedWindowStyle).
 	/// </summary>
 	public static string telemetry()
 	{
 		StringBuilder s = new StringBuilder();
 		foreach (FieldInfo f in typeof(Module1).GetFields(BindingFlags.Public | BindingFlags.Static))
 		{
-			if (f.FieldType.IsPrimitive && !f.Name.StartsWith("gl") && f.Name != "rg")
+			if (f.FieldType.IsPrimitive && !f.Name.StartsWith("gl") && f.Name != nameof(Module1.savedWindowStyle))
 				s.AppendLine(f.Name + " = " + f.GetValue(null));
 		}
 		return s.ToString();

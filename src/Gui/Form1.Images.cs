@@ -270,7 +270,7 @@ public partial class Form1 : Form
             uint style = (uint)Module1.GetWindowLongW(hwnd, -16);
             // Checked flips on each call, so enter and leave alternate and the saved style is
             // always that of the windowed form.
-            Module1.rg = style;
+            Module1.savedWindowStyle = style;
             this.windowedBounds = this.Bounds;
 
             // Indices 0 and 1 give the primary screen width and height in pixels.
@@ -299,7 +299,7 @@ public partial class Form1 : Form
             HWND__* hwnd = (HWND__*) this.Handle.ToPointer();
 
             this.updateEnabled = true;
-            Module1.SetWindowLongPtrW(hwnd, -16, Module1.rg);
+            Module1.SetWindowLongPtrW(hwnd, -16, Module1.savedWindowStyle);
             Module1.SetWindowPos(hwnd, 0L, this.windowedBounds.X, this.windowedBounds.Y, this.windowedBounds.Width, this.windowedBounds.Height, 32u);
         }
     }
