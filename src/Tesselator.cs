@@ -209,7 +209,7 @@ public partial class Tesselator : IDisposable
     /// <summary>
     /// Area measures use the polygon measurement; shape types with no measurement give 0.0.
     /// </summary>
-    public unsafe double calcMeasurement(glm.detail.q* labelPoint, ShapeType shapeType)
+    public unsafe double calcMeasurement(glm.detail.dvec3* labelPoint, ShapeType shapeType)
     {
         switch (shapeType)
         {
@@ -261,7 +261,7 @@ public partial class Tesselator : IDisposable
         return measurePoints == null ? new Point3Dm[0] : Array.FindAll(measurePoints, p => p != null);
     }
 
-    private static unsafe void setLabel(glm.detail.q* labelPoint, double x, double y, double z)
+    private static unsafe void setLabel(glm.detail.dvec3* labelPoint, double x, double y, double z)
     {
         if (labelPoint != null)
         {
@@ -275,7 +275,7 @@ public partial class Tesselator : IDisposable
     /// LINE sums the segments' lengths in space, CORRIDOR their horizontal lengths; CIRCLE is the
     /// height difference, highest point less lowest. The label goes to the points' mean.
     /// </summary>
-    public unsafe double calcLength(glm.detail.q* labelPoint, MeasurementType type)
+    public unsafe double calcLength(glm.detail.dvec3* labelPoint, MeasurementType type)
     {
         Point3Dm[] p = getMeasurePoints();
         if (p.Length == 0)
@@ -303,7 +303,7 @@ public partial class Tesselator : IDisposable
     /// (the length of the vector area, exact for a planar polygon). Coordinates are taken relative
     /// to the first point. Fewer than three points give 0. The label goes to the points' mean.
     /// </summary>
-    public unsafe double calcArea(glm.detail.q* labelPoint, MeasurementType type)
+    public unsafe double calcArea(glm.detail.dvec3* labelPoint, MeasurementType type)
     {
         Point3Dm[] p = getMeasurePoints();
         if (p.Length < 3)
@@ -334,7 +334,7 @@ public partial class Tesselator : IDisposable
     /// and the third point; the label goes to the middle point. Fewer than three points, or a leg
     /// of no length, give 0.
     /// </summary>
-    public unsafe double calcAngle(glm.detail.q* labelPoint, MeasurementType type)
+    public unsafe double calcAngle(glm.detail.dvec3* labelPoint, MeasurementType type)
     {
         Point3Dm[] p = getMeasurePoints();
         if (p.Length < 3)

@@ -33,7 +33,7 @@ namespace glm.detail
 	/// A 3D point: the label point of a measurement.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential)]
-	public struct q
+	public struct dvec3
 	{
 		public double x;
 		public double y;

@@ -76,7 +76,7 @@ public unsafe class ShapesTests
 	{
 		using (Tesselator t = new Tesselator())
 		{
-			glm.detail.q label;
+			glm.detail.dvec3 label;
 			t.measurePoints = points;
 			return t.calcMeasurement(&label, type);
 		}

@@ -778,7 +778,7 @@ namespace Gui {
             AfterDraw shape = afterDraw;
             if (shape.type >= ShapeType.LINEAR_MEASURE && shape.type <= ShapeType.ANGLE) {
                 using (Tesselator tesselator = new Tesselator()) {
-                    glm.detail.q labelPoint;
+                    glm.detail.dvec3 labelPoint;
                     tesselator.measurePoints = shape.digiPoints;
                     shape.measurement = tesselator.calcMeasurement(&labelPoint, shape.type);
                     // The label goes where the measurement puts it (an angle's at its vertex).
