@@ -36,7 +36,7 @@ public class RenderingParams : IDisposable
         mat4* mvpLeft = (mat4*) Module1.@new(128);
         try
         {
-            this.MvpLeft = mvpLeft != null ? Module1.aix(mvpLeft) : null;
+            this.MvpLeft = mvpLeft != null ? Module1.setIdentity(mvpLeft) : null;
         }
         catch
         {
@@ -46,7 +46,7 @@ public class RenderingParams : IDisposable
         mat4* mvpRight = (mat4*) Module1.@new(128);
         try
         {
-            this.MvpRight = mvpRight != null ? Module1.aix(mvpRight) : null;
+            this.MvpRight = mvpRight != null ? Module1.setIdentity(mvpRight) : null;
         }
         catch
         {
@@ -56,7 +56,7 @@ public class RenderingParams : IDisposable
         mat4* viewportLeft = (mat4*) Module1.@new(128);
         try
         {
-            this.ViewportLeft = viewportLeft != null ? Module1.aix(viewportLeft) : null;
+            this.ViewportLeft = viewportLeft != null ? Module1.setIdentity(viewportLeft) : null;
         }
         catch
         {
@@ -66,7 +66,7 @@ public class RenderingParams : IDisposable
         mat4* viewportRight = (mat4*) Module1.@new(128);
         try
         {
-            this.ViewportRight = viewportRight != null ? Module1.aix(viewportRight) : null;
+            this.ViewportRight = viewportRight != null ? Module1.setIdentity(viewportRight) : null;
         }
         catch
         {
@@ -76,7 +76,7 @@ public class RenderingParams : IDisposable
         mat4* vpilBlock = (mat4*) Module1.@new(128);
         try
         {
-            this.vpil = vpilBlock != null ? Module1.aix(vpilBlock) : null;
+            this.vpil = vpilBlock != null ? Module1.setIdentity(vpilBlock) : null;
         }
         catch
         {
@@ -86,7 +86,7 @@ public class RenderingParams : IDisposable
         mat4* vpirBlock = (mat4*) Module1.@new(128);
         try
         {
-            this.vpir = vpirBlock != null ? Module1.aix(vpirBlock) : null;
+            this.vpir = vpirBlock != null ? Module1.setIdentity(vpirBlock) : null;
         }
         catch
         {

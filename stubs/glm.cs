@@ -1,5 +1,5 @@
 // Stand-in for the glm maths library of the native part: only the blocks that the program takes
-// by pointer, and aix, which sets up a new mat4 block.
+// by pointer, and setIdentity, which sets up a new mat4 block.
 using System.Runtime.InteropServices;
 
 namespace glm.detail
@@ -46,7 +46,7 @@ public static unsafe partial class Module1
 	/// <summary>
 	/// Makes a new mat4 block the identity and hands it back.
 	/// </summary>
-	public static glm.detail.mat4* aix(glm.detail.mat4* m)
+	public static glm.detail.mat4* setIdentity(glm.detail.mat4* m)
 	{
 		for (int i = 0; i < 16; i++)
 			m->value[i] = (i % 5 == 0) ? 1.0 : 0.0;

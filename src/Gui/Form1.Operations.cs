@@ -155,7 +155,7 @@ namespace Gui {
         /// Maps -1..1 to the pixels of a width x height frame.
         /// </summary>
         private static void setViewportMatrix(glm.detail.mat4* m, int width, int height) {
-            Module1.aix(m);
+            Module1.setIdentity(m);
             m->value[0] = m->value[12] = width / 2.0;
             m->value[5] = m->value[13] = height / 2.0;
         }
