@@ -652,7 +652,6 @@ public partial class Form1 : Form
         return range;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     private bool clampRange(TrackBar slider, int value)
     {
         bool clamped = false;
@@ -779,7 +778,7 @@ public partial class Form1 : Form
     /// touches only the base form.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    protected override void Dispose(bool disposing)
     {
         if (disposing)
         {

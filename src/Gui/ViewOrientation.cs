@@ -48,7 +48,7 @@ public class ViewOrientation : Form {
     }
 
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    protected override void Dispose(bool disposing)
     {
         // Components are disposed before the base form, and the finalizer path leaves them
         // untouched.
