@@ -5,7 +5,7 @@ using Gui;
 using Xunit;
 
 /// <summary>
-/// Digitizing, measurements and shape files (J11-J13), and the rules of AfterDraw, Tesselator's
+/// Digitizing, measurements and shape files, and the rules of AfterDraw, Tesselator's
 /// measurements and ThreadReadShape that they rest on.
 /// </summary>
 public unsafe class ShapesTests
